@@ -114,5 +114,90 @@ namespace App.Grpc.Protobuf.EvsaRia.v1.DTO
     }
     #endregion
   }
+#region Messages
+public sealed partial class AddCustomerComplaintLineReqDto : ProtoMessage<AddCustomerComplaintLineReqDto>
+{
+    public static pb::MessageParser<AddCustomerComplaintLineReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintlineV1DtosReflection.Descriptor.MessageTypes[0]; } }
+    public string ComplaintId { get; set; }
+    public string DeliveryLineId { get; set; }
+    public string SalesOrderLineId { get; set; } = "";
+    public string ItemId { get; set; } = "";
+    public string ItemCode { get; set; } = "";
+    public string ItemDesc { get; set; }
+    public string UnitId { get; set; } = "";
+    public string UnitCode { get; set; } = "";
+    public double? Quantity { get; set; }
+    public int LineNo { get; set; }
+    public string Notes { get; set; }
+    public double? DefectPercent { get; set; }
+    public double? DeliveredQty { get; set; }
+    public double? OrderQty { get; set; }
+    public double? RejectedQty { get; set; }
+}
+public sealed partial class CustomerComplaintLineListRes : ProtoMessage<CustomerComplaintLineListRes>
+{
+    public static pb::MessageParser<CustomerComplaintLineListRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintlineV1DtosReflection.Descriptor.MessageTypes[2]; } }
+    public pbc::RepeatedField<CustomerComplaintLineRes> Items { get; } = new pbc::RepeatedField<CustomerComplaintLineRes>();
+}
+public sealed partial class CustomerComplaintLineRes : ProtoMessage<CustomerComplaintLineRes>
+{
+    public static pb::MessageParser<CustomerComplaintLineRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintlineV1DtosReflection.Descriptor.MessageTypes[3]; } }
+    public string Id { get; set; } = "";
+    public string ComplaintId { get; set; } = "";
+    public string DeliveryLineId { get; set; }
+    public string SalesOrderLineId { get; set; } = "";
+    public string ItemId { get; set; } = "";
+    public string ItemCode { get; set; } = "";
+    public string ItemDesc { get; set; }
+    public string UnitId { get; set; } = "";
+    public string UnitCode { get; set; } = "";
+    public double Quantity { get; set; }
+    public int LineNo { get; set; }
+    public string Notes { get; set; }
+    public double? DefectPercent { get; set; }
+    public string ItemCustomerLookupId { get; set; }
+    public double? DeliveredQty { get; set; }
+    public double? OrderQty { get; set; }
+    public double? RejectedQty { get; set; }
+}
+public sealed partial class CustomerComplaintLineResMessage : ProtoMessage<CustomerComplaintLineResMessage>
+{
+    public static pb::MessageParser<CustomerComplaintLineResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintlineV1DtosReflection.Descriptor.MessageTypes[4]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerComplaintLineRes? Data { get; set; }
+}
+public sealed partial class CustomerComplaintLineListResMessage : ProtoMessage<CustomerComplaintLineListResMessage>
+{
+    public static pb::MessageParser<CustomerComplaintLineListResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintlineV1DtosReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerComplaintLineListRes? Data { get; set; }
+}
+public sealed partial class CustomerComplaintLinePageRes : ProtoMessage<CustomerComplaintLinePageRes>
+{
+    public static pb::MessageParser<CustomerComplaintLinePageRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintlineV1DtosReflection.Descriptor.MessageTypes[6]; } }
+    public pbc::RepeatedField<CustomerComplaintLineRes> Items { get; } = new pbc::RepeatedField<CustomerComplaintLineRes>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class CustomerComplaintLinePageResMessage : ProtoMessage<CustomerComplaintLinePageResMessage>
+{
+    public static pb::MessageParser<CustomerComplaintLinePageResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintlineV1DtosReflection.Descriptor.MessageTypes[7]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerComplaintLinePageRes? Data { get; set; }
+}
+#endregion
+
 }
 #endregion Designer generated code

@@ -452,6 +452,403 @@ public static class SalesOrderV2DtoReflection {
 
 }
 
+#region Enums
+public enum TransactionType
+{
+    [pbr::OriginalName("NORMAL")] Normal = 0,
+    [pbr::OriginalName("COLLECTION")] Collection = 1,
+    [pbr::OriginalName("RETURN")] Return = 2,
+}
+public enum Status
+{
+    [pbr::OriginalName("OPEN")] Open = 0,
+    [pbr::OriginalName("APPROVED")] Approved = 1,
+    [pbr::OriginalName("CLOSED")] Closed = 2,
+}
+#endregion
+
+#region Messages
+public sealed partial class CreateSalesOrderRequest : ProtoMessage<CreateSalesOrderRequest>
+{
+    public static pb::MessageParser<CreateSalesOrderRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[0]; } }
+    public string SeriesId { get; set; } = "";
+    public string Series { get; set; } = "";
+    public string OrderNo { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public string CustomerId { get; set; } = "";
+    public string CustomerPO { get; set; }
+    public string CustomerNo { get; set; }
+    public string CurrencyId { get; set; }
+    public string PaymentTermsId { get; set; } = "";
+    public string DeliveryTermsId { get; set; } = "";
+    public string InternalNotes { get; set; }
+    public string CustomerNotes { get; set; }
+    public string Reference { get; set; }
+    public string StateId { get; set; } = "";
+    public string SalesRepresintativeId { get; set; }
+    public string TermsAndConditions { get; set; }
+    public TransactionType TransactionType { get; set; }
+    public Status Status { get; set; }
+    public float? TotalAmount { get; set; }
+    public float? DiscountAmount { get; set; }
+    public pbc::RepeatedField<EditSalesOrderItemRequest> LstItems { get; } = new pbc::RepeatedField<EditSalesOrderItemRequest>();
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string SalesQuotationId { get; set; }
+    public bool? IsInclusiveTax { get; set; }
+    public float? TotalVatAmount { get; set; }
+    public float? DiscountPercent { get; set; }
+    public float? TotalDiscountAmount { get; set; }
+    public bool? IsReturnOrder { get; set; }
+    public string ReturnReason { get; set; }
+    public string ReturnReference { get; set; }
+    public string ReturnReferenceId { get; set; }
+    public bool? DiscountAsOrderLevel { get; set; }
+}
+public sealed partial class UpdateSalesOrderRequest : ProtoMessage<UpdateSalesOrderRequest>
+{
+    public static pb::MessageParser<UpdateSalesOrderRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[1]; } }
+    public string Id { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public string CustomerId { get; set; }
+    public string CustomerPO { get; set; }
+    public string CurrencyId { get; set; }
+    public string PaymentTermsId { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public string InternalNotes { get; set; }
+    public string CustomerNotes { get; set; }
+    public string Reference { get; set; }
+    public string SalesRepresintativeId { get; set; }
+    public string TermsAndConditions { get; set; }
+    public float? TotalAmount { get; set; }
+    public float? DiscountAmount { get; set; }
+    public string ReturnOfSalesOrderId { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string CustomerNo { get; set; }
+    public pbc::RepeatedField<EditSalesOrderItemRequest> LstItems { get; } = new pbc::RepeatedField<EditSalesOrderItemRequest>();
+    public pbc::RepeatedField<DeletedIdRequest> DeletedItemsIds { get; } = new pbc::RepeatedField<DeletedIdRequest>();
+    public bool? IsInclusiveTax { get; set; }
+    public float? TotalVatAmount { get; set; }
+    public float? DiscountPercent { get; set; }
+    public float? TotalDiscountAmount { get; set; }
+    public string ReturnReason { get; set; }
+    public string ReturnReference { get; set; }
+    public string ReturnReferenceId { get; set; }
+    public bool? DiscountAsOrderLevel { get; set; }
+}
+public sealed partial class SalesOrderResponse : ProtoMessage<SalesOrderResponse>
+{
+    public static pb::MessageParser<SalesOrderResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[2]; } }
+    public string Id { get; set; } = "";
+    public string SeriesId { get; set; } = "";
+    public string Series { get; set; } = "";
+    public string OrderNo { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public string CustomerId { get; set; } = "";
+    public string CustomerPO { get; set; }
+    public string CurrencyId { get; set; }
+    public string PaymentTermsId { get; set; } = "";
+    public string DeliveryTermsId { get; set; } = "";
+    public string InternalNotes { get; set; }
+    public string CustomerNotes { get; set; }
+    public string Reference { get; set; }
+    public string SalesRepresintativeId { get; set; }
+    public string TermsAndConditions { get; set; }
+    public TransactionType TransactionType { get; set; }
+    public Status Status { get; set; }
+    public float? TotalAmount { get; set; }
+    public float? DiscountAmount { get; set; }
+    public string ReturnOfSalesOrderId { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string CustomerNo { get; set; }
+    public pbc::RepeatedField<SalesOrderItemResponse> LstItems { get; } = new pbc::RepeatedField<SalesOrderItemResponse>();
+    public string SalesQuotationId { get; set; }
+    public string SalesQuotationNo { get; set; }
+    public bool? IsInclusiveTax { get; set; }
+    public float? TotalVatAmount { get; set; }
+    public float? DiscountPercent { get; set; }
+    public string DocCode { get; set; }
+    public string CorrelationalId { get; set; }
+    public string GoodsToDeliverId { get; set; }
+    public string FullNo { get; set; } = "";
+    public float? TotalDiscountAmount { get; set; }
+    public float? NetAmount { get; set; }
+    public bool? HasDelivery { get; set; }
+    public bool? FullDelivery { get; set; }
+    public string StateId { get; set; } = "";
+    public bool? IsConfirmed { get; set; }
+    public bool? IsApproved { get; set; }
+    public bool? IsRejected { get; set; }
+    public bool? IsCancelled { get; set; }
+    public bool? SentToApprove { get; set; }
+    public bool? CanUnApprove { get; set; }
+    public string CancelReason { get; set; }
+    public bool? CanClose { get; set; }
+    public bool? IsClosed { get; set; }
+    public bool? CanCancel { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? ApprovedDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? ClosedDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? CancelledDate { get; set; }
+    public bool? HasPayment { get; set; }
+    public bool? FullPayed { get; set; }
+    public bool? InvoiceCreated { get; set; }
+    public string InvoiceState { get; set; }
+    public string DeliveryState { get; set; }
+    public string PaymentState { get; set; }
+    public bool? IsLocked { get; set; }
+    public bool? IsReturnOrder { get; set; }
+    public string ReturnReason { get; set; }
+    public string ReturnReference { get; set; }
+    public string ReturnReferenceId { get; set; }
+    public bool? DiscountAsOrderLevel { get; set; }
+    public bool? IsReleased { get; set; }
+}
+public sealed partial class SalesOrderResDtoMessage : ProtoMessage<SalesOrderResDtoMessage>
+{
+    public static pb::MessageParser<SalesOrderResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[3]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesOrderResponse? Data { get; set; }
+}
+public sealed partial class SalesOrderPageResDto : ProtoMessage<SalesOrderPageResDto>
+{
+    public static pb::MessageParser<SalesOrderPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[4]; } }
+    public pbc::RepeatedField<SalesOrderResponse> Items { get; } = new pbc::RepeatedField<SalesOrderResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class SalesOrderPageResDtoMessage : ProtoMessage<SalesOrderPageResDtoMessage>
+{
+    public static pb::MessageParser<SalesOrderPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesOrderPageResDto? Data { get; set; }
+}
+public sealed partial class SalesOrderListResDto : ProtoMessage<SalesOrderListResDto>
+{
+    public static pb::MessageParser<SalesOrderListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[6]; } }
+    public pbc::RepeatedField<SalesOrderResponse> Items { get; } = new pbc::RepeatedField<SalesOrderResponse>();
+}
+public sealed partial class SalesOrderListResDtoMessage : ProtoMessage<SalesOrderListResDtoMessage>
+{
+    public static pb::MessageParser<SalesOrderListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[7]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesOrderListResDto? Data { get; set; }
+}
+public sealed partial class ChangeOrderStateRequest : ProtoMessage<ChangeOrderStateRequest>
+{
+    public static pb::MessageParser<ChangeOrderStateRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[8]; } }
+    public string Id { get; set; } = "";
+    public string StateId { get; set; } = "";
+    public string OtherText { get; set; }
+}
+public sealed partial class EditSalesOrderItemRequest : ProtoMessage<EditSalesOrderItemRequest>
+{
+    public static pb::MessageParser<EditSalesOrderItemRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[9]; } }
+    public string Id { get; set; }
+    public string SaleOrderId { get; set; }
+    public int? LineNo { get; set; }
+    public string ItemId { get; set; }
+    public string UnitId { get; set; }
+    public string WarehouseId { get; set; }
+    public string LocationId { get; set; }
+    public string VatCodeId { get; set; }
+    public float? OrderQty { get; set; }
+    public float? DiscountAmount { get; set; }
+    public string SecondUnitId { get; set; }
+    public float? ConversionUnit { get; set; }
+    public float? SecondConversionUnit { get; set; }
+    public float? Amount { get; set; }
+    public float? VatAmount { get; set; }
+    public float? Price { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? PlannedDeliveryDate { get; set; }
+    public int? Reference1 { get; set; }
+    public int? Reference2 { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string Description { get; set; }
+    public float? DiscountPercent { get; set; }
+    public float? VatPercent { get; set; }
+}
+public sealed partial class DeletedIdRequest : ProtoMessage<DeletedIdRequest>
+{
+    public static pb::MessageParser<DeletedIdRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[10]; } }
+    public string Id { get; set; } = "";
+}
+public sealed partial class SalesOrderItemResponse : ProtoMessage<SalesOrderItemResponse>
+{
+    public static pb::MessageParser<SalesOrderItemResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[11]; } }
+    public string Id { get; set; } = "";
+    public string SaleOrderId { get; set; } = "";
+    public int? LineNo { get; set; }
+    public string ItemId { get; set; } = "";
+    public string UnitId { get; set; } = "";
+    public string WarehouseId { get; set; }
+    public string LocationId { get; set; }
+    public string VatCodeId { get; set; }
+    public float? OrderQty { get; set; }
+    public float? DiscountAmount { get; set; }
+    public string SecondUnitId { get; set; }
+    public float? ConversionUnit { get; set; }
+    public float? SecondConversionUnit { get; set; }
+    public float? Amount { get; set; }
+    public float? VatAmount { get; set; }
+    public float? Price { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? PlannedDeliveryDate { get; set; }
+    public int? Reference1 { get; set; }
+    public int? Reference2 { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public float? DeliveredQty { get; set; }
+    public string Description { get; set; }
+    public float? DiscountPercent { get; set; }
+    public float? VatPercent { get; set; }
+    public float? NetAmount { get; set; }
+}
+public sealed partial class SalesOrderItemResDtoMessage : ProtoMessage<SalesOrderItemResDtoMessage>
+{
+    public static pb::MessageParser<SalesOrderItemResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[12]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesOrderItemResponse? Data { get; set; }
+}
+public sealed partial class SalesOrderItemsPageResDto : ProtoMessage<SalesOrderItemsPageResDto>
+{
+    public static pb::MessageParser<SalesOrderItemsPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[13]; } }
+    public pbc::RepeatedField<SalesOrderItemResponse> Items { get; } = new pbc::RepeatedField<SalesOrderItemResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class SalesOrderItemsPageResDtoMessage : ProtoMessage<SalesOrderItemsPageResDtoMessage>
+{
+    public static pb::MessageParser<SalesOrderItemsPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[14]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesOrderItemsPageResDto? Data { get; set; }
+}
+public sealed partial class SalesOrderItemsListResDto : ProtoMessage<SalesOrderItemsListResDto>
+{
+    public static pb::MessageParser<SalesOrderItemsListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[15]; } }
+    public pbc::RepeatedField<SalesOrderItemResponse> Items { get; } = new pbc::RepeatedField<SalesOrderItemResponse>();
+}
+public sealed partial class SalesOrderItemsListResDtoMessage : ProtoMessage<SalesOrderItemsListResDtoMessage>
+{
+    public static pb::MessageParser<SalesOrderItemsListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[16]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesOrderItemsListResDto? Data { get; set; }
+}
+public sealed partial class DynamicImportSalesOrderRequest : ProtoMessage<DynamicImportSalesOrderRequest>
+{
+    public static pb::MessageParser<DynamicImportSalesOrderRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[17]; } }
+    public string Id { get; set; }
+    public string SeriesId { get; set; }
+    public string Series { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SchedualDate { get; set; }
+    public int? SourceDocumentId { get; set; }
+    public string SourceRecordId { get; set; }
+    public string SourceRecordNo { get; set; }
+    public string PaymentTermsId { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public int? PaymentTermNumberOfDays { get; set; }
+    public string Notes { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public string WarehouseId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TermsAndConditions { get; set; }
+    public string CorrelationalId { get; set; }
+    public string RepresintativeId { get; set; }
+    public string OrderNo { get; set; }
+    public string StateId { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string LocationId { get; set; }
+    public string TargetLocationId { get; set; }
+    public string SourceDocCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string RepresintativeCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string PaymentTermCode { get; set; }
+    public string DeliveryTermCode { get; set; }
+    public string CurrencyId { get; set; }
+    public double? ExchangeRate { get; set; }
+    public bool? DiscountAsOrderLevel { get; set; }
+    public bool? IsPercentageDiscount { get; set; }
+    public double? DiscountPercent { get; set; }
+    public double? DiscountTotal { get; set; }
+    public bool? IsInclusiveTax { get; set; }
+    public double? TaxTotal { get; set; }
+    public double? SubTotal { get; set; }
+    public double? TotalAmount { get; set; }
+    public double? Adjustment { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DueDate { get; set; }
+    public string CurrencyCode { get; set; }
+    public bool? IsRecurring { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? StartRecurring { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? EndRecurring { get; set; }
+    public string RecurringProfileId { get; set; }
+    public int? DaysCount { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? NextExecution { get; set; }
+    public bool? IsReturnOrder { get; set; }
+    public string ReturnReason { get; set; }
+    public string ReturnReference { get; set; }
+    public string ReturnReferenceId { get; set; }
+    public pbc::RepeatedField<DynamicImportSalesOrderItemsRequest> Items { get; } = new pbc::RepeatedField<DynamicImportSalesOrderItemsRequest>();
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+    public string CustomerId { get; set; }
+    public string CustomerPo { get; set; }
+    public string CustomerNo { get; set; }
+    public string PartnerCode { get; set; }
+    public string SalesQuotationId { get; set; }
+    public string CreatedSource { get; set; }
+    public string PortalReferenceId { get; set; }
+    public string PortalReferenceNo { get; set; }
+    public string PortalSourceNo { get; set; }
+    public string PortalSourceId { get; set; }
+    public string ShipTo { get; set; }
+    public string CustomerNotes { get; set; }
+    public string FinanceGroupId { get; set; }
+    public string BusinessPartnerChannel { get; set; }
+    public string BusinessPartnerType { get; set; }
+    public string CanReturn { get; set; }
+    public string LineOfBusiness { get; set; }
+    public string SalesTerritories { get; set; }
+    public string IndustryCode { get; set; }
+}
+public sealed partial class DynamicImportSalesOrderLineBatchReq : ProtoMessage<DynamicImportSalesOrderLineBatchReq>
+{
+    public static pb::MessageParser<DynamicImportSalesOrderLineBatchReq> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderV2DtoReflection.Descriptor.MessageTypes[19]; } }
+    public string Id { get; set; }
+    public string BatchId { get; set; }
+    public double? Qty { get; set; }
+    public string BatchCode { get; set; }
+}
+#endregion
+
 }
 #pragma warning restore 1591, 0612, 3021, 8981
 #endregion

@@ -1,4 +1,5 @@
 using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 
 namespace App.Grpc.Protobuf.EvsaRia.v1.DTO {
@@ -97,4 +98,91 @@ namespace App.Grpc.Protobuf.EvsaRia.v1.DTO {
     }
     #endregion
   }
+#region Messages
+public sealed partial class SalesQuotationItemRes : ProtoMessage<SalesQuotationItemRes>
+{
+    public static pb::MessageParser<SalesQuotationItemRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesquotationitemV1DtosReflection.Descriptor.MessageTypes[0]; } }
+    public string Id { get; set; } = "";
+    public string OrderId { get; set; } = "";
+    public int? LineNo { get; set; }
+    public string ItemId { get; set; } = "";
+    public string UnitId { get; set; } = "";
+    public string WarehouseId { get; set; }
+    public string LocationId { get; set; }
+    public string VatCodeId { get; set; }
+    public double Qty { get; set; }
+    public float? DiscountAmount { get; set; }
+    public double UnitFactor { get; set; }
+    public double Price { get; set; }
+    public double Amount { get; set; }
+    public float? VatAmount { get; set; }
+    public float? VatPercent { get; set; }
+    public float? NetAmount { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SchedualDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? PlannedDeliveryDate { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public float? ProcessedQty { get; set; }
+    public double DeliveredQty { get; set; }
+    public string Description { get; set; }
+    public float? DiscountPercent { get; set; }
+    public string Notes { get; set; }
+    public string PortalSourceLineId { get; set; }
+    public string ItemDesc { get; set; }
+    public string ItemCode { get; set; }
+    public string UnitCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string VatCode { get; set; }
+    public string PriceUnitId { get; set; }
+    public string PriceUnitCode { get; set; }
+    public float? PriceUnitFactor { get; set; }
+    public double NetPrice { get; set; }
+    public float? TotalAmount { get; set; }
+    public string CorrelationalId { get; set; }
+    public float? DemandQty { get; set; }
+    public double? ItemCost { get; set; }
+}
+public sealed partial class SalesQuotationItemResMessage : ProtoMessage<SalesQuotationItemResMessage>
+{
+    public static pb::MessageParser<SalesQuotationItemResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesquotationitemV1DtosReflection.Descriptor.MessageTypes[1]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesQuotationItemRes? Data { get; set; }
+}
+public sealed partial class SalesQuotationItemsListRes : ProtoMessage<SalesQuotationItemsListRes>
+{
+    public static pb::MessageParser<SalesQuotationItemsListRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesquotationitemV1DtosReflection.Descriptor.MessageTypes[2]; } }
+    public pbc::RepeatedField<SalesQuotationItemRes> Items { get; } = new pbc::RepeatedField<SalesQuotationItemRes>();
+}
+public sealed partial class SalesQuotationItemsListResMessage : ProtoMessage<SalesQuotationItemsListResMessage>
+{
+    public static pb::MessageParser<SalesQuotationItemsListResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesquotationitemV1DtosReflection.Descriptor.MessageTypes[3]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesQuotationItemsListRes? Data { get; set; }
+}
+public sealed partial class SalesQuotationItemsPageRes : ProtoMessage<SalesQuotationItemsPageRes>
+{
+    public static pb::MessageParser<SalesQuotationItemsPageRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesquotationitemV1DtosReflection.Descriptor.MessageTypes[4]; } }
+    public pbc::RepeatedField<SalesQuotationItemRes> Items { get; } = new pbc::RepeatedField<SalesQuotationItemRes>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class SalesQuotationItemsPageResMessage : ProtoMessage<SalesQuotationItemsPageResMessage>
+{
+    public static pb::MessageParser<SalesQuotationItemsPageResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesquotationitemV1DtosReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesQuotationItemsPageRes? Data { get; set; }
+}
+#endregion
+
 }

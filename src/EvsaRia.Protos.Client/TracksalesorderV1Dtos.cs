@@ -126,6 +126,127 @@ namespace App.Grpc.Protobuf.Sales.v1.DTO {
     }
     #endregion
   }
+#region Enums
+public enum TrackSalesOrderStatusEnum
+{
+    [pbr::OriginalName("TrackSalesOrderStatusEnum_Unknown")] Unknown = 0,
+    [pbr::OriginalName("TrackSalesOrderStatusEnum_Open")] Open = 1,
+    [pbr::OriginalName("TrackSalesOrderStatusEnum_Draft")] Draft = 2,
+    [pbr::OriginalName("TrackSalesOrderStatusEnum_OrderConfirmed")] OrderConfirmed = 3,
+    [pbr::OriginalName("TrackSalesOrderStatusEnum_OnHold")] OnHold = 4,
+    [pbr::OriginalName("TrackSalesOrderStatusEnum_Released")] Released = 5,
+    [pbr::OriginalName("TrackSalesOrderStatusEnum_Shipped")] Shipped = 6,
+    [pbr::OriginalName("TrackSalesOrderStatusEnum_PartiallyShipped")] PartiallyShipped = 7,
+    [pbr::OriginalName("TrackSalesOrderStatusEnum_FullShipped")] FullShipped = 8,
+    [pbr::OriginalName("TrackSalesOrderStatusEnum_Delivered")] Delivered = 9,
+    [pbr::OriginalName("TrackSalesOrderStatusEnum_SupplierCancelled")] SupplierCancelled = 10,
+    [pbr::OriginalName("TrackSalesOrderStatusEnum_CustomerCancelled")] CustomerCancelled = 11,
+    [pbr::OriginalName("TrackSalesOrderStatusEnum_Closed")] Closed = 12,
+    [pbr::OriginalName("TrackSalesOrderStatusEnum_InProduction")] InProduction = 13,
+    [pbr::OriginalName("TrackSalesOrderStatusEnum_ProductionCompleted")] ProductionCompleted = 14,
+}
+#endregion
+
+#region Messages
+public sealed partial class AddTrackSalesOrderReqDto : ProtoMessage<AddTrackSalesOrderReqDto>
+{
+    public static pb::MessageParser<AddTrackSalesOrderReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return TracksalesorderV1DtosReflection.Descriptor.MessageTypes[0]; } }
+    public string SalesOrderId { get; set; } = "";
+    public string SalesOrderNo { get; set; } = "";
+    public TrackSalesOrderStatusEnum NewStatus { get; set; }
+    public TrackSalesOrderStatusEnum OldStatus { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? StatusDate { get; set; }
+    public string CustomerId { get; set; } = "";
+    public string CustomerCode { get; set; }
+    public string CustomerPO { get; set; }
+    public string ShipTo { get; set; }
+    public string DeliveryNotes { get; set; }
+    public string ProductionOrderId { get; set; }
+    public string ProductionOrderNo { get; set; }
+}
+public sealed partial class UpdateTrackSalesOrderReqDto : ProtoMessage<UpdateTrackSalesOrderReqDto>
+{
+    public static pb::MessageParser<UpdateTrackSalesOrderReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return TracksalesorderV1DtosReflection.Descriptor.MessageTypes[1]; } }
+    public string Id { get; set; } = "";
+    public string SalesOrderId { get; set; }
+    public string SalesOrderNo { get; set; }
+    public TrackSalesOrderStatusEnum NewStatus { get; set; }
+    public TrackSalesOrderStatusEnum OldStatus { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? StatusDate { get; set; }
+    public string CustomerId { get; set; }
+    public string CustomerCode { get; set; }
+    public string CustomerPO { get; set; }
+    public string ShipTo { get; set; }
+    public string DeliveryNotes { get; set; }
+    public string ProductionOrderId { get; set; }
+    public string ProductionOrderNo { get; set; }
+}
+public sealed partial class TrackSalesOrderListRes : ProtoMessage<TrackSalesOrderListRes>
+{
+    public static pb::MessageParser<TrackSalesOrderListRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return TracksalesorderV1DtosReflection.Descriptor.MessageTypes[2]; } }
+    public pbc::RepeatedField<TrackSalesOrderRes> Items { get; } = new pbc::RepeatedField<TrackSalesOrderRes>();
+}
+public sealed partial class TrackSalesOrderRes : ProtoMessage<TrackSalesOrderRes>
+{
+    public static pb::MessageParser<TrackSalesOrderRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return TracksalesorderV1DtosReflection.Descriptor.MessageTypes[3]; } }
+    public string Id { get; set; } = "";
+    public string SalesOrderId { get; set; } = "";
+    public string SalesOrderNo { get; set; } = "";
+    public TrackSalesOrderStatusEnum NewStatus { get; set; }
+    public TrackSalesOrderStatusEnum OldStatus { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? StatusDate { get; set; }
+    public string CustomerId { get; set; } = "";
+    public string CustomerCode { get; set; }
+    public string CustomerPO { get; set; }
+    public string ShipTo { get; set; }
+    public string DeliveryNotes { get; set; }
+    public string DeliveryNo { get; set; }
+    public string DeliveryId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DeliveryDate { get; set; }
+    public string ProductionOrderId { get; set; }
+    public string ProductionOrderNo { get; set; }
+    public pbc::RepeatedField<TrackSalesOrderLineRes> Items { get; } = new pbc::RepeatedField<TrackSalesOrderLineRes>();
+}
+public sealed partial class TrackSalesOrderResMessage : ProtoMessage<TrackSalesOrderResMessage>
+{
+    public static pb::MessageParser<TrackSalesOrderResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return TracksalesorderV1DtosReflection.Descriptor.MessageTypes[4]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public TrackSalesOrderRes? Data { get; set; }
+}
+public sealed partial class TrackSalesOrderListResMessage : ProtoMessage<TrackSalesOrderListResMessage>
+{
+    public static pb::MessageParser<TrackSalesOrderListResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return TracksalesorderV1DtosReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public TrackSalesOrderListRes? Data { get; set; }
+}
+public sealed partial class TrackSalesOrderPageRes : ProtoMessage<TrackSalesOrderPageRes>
+{
+    public static pb::MessageParser<TrackSalesOrderPageRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return TracksalesorderV1DtosReflection.Descriptor.MessageTypes[6]; } }
+    public pbc::RepeatedField<TrackSalesOrderRes> Items { get; } = new pbc::RepeatedField<TrackSalesOrderRes>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class TrackSalesOrderPageResMessage : ProtoMessage<TrackSalesOrderPageResMessage>
+{
+    public static pb::MessageParser<TrackSalesOrderPageResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return TracksalesorderV1DtosReflection.Descriptor.MessageTypes[7]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public TrackSalesOrderPageRes? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

@@ -169,6 +169,218 @@ namespace App.Grpc.Protobuf.Sales.v1.DTO {
     #endregion
 
   }
+#region Messages
+public sealed partial class CustomerPortalDashboardRequest : ProtoMessage<CustomerPortalDashboardRequest>
+{
+    public static pb::MessageParser<CustomerPortalDashboardRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[0]; } }
+    public string CustomerId { get; set; } = "";
+    public string CustomerCode { get; set; }
+    public string CustomerName { get; set; }
+    public string CurrentUserId { get; set; }
+    public string CurrentUserName { get; set; }
+    public string RepresentativeId { get; set; }
+    public string RepresentativeCode { get; set; }
+    public string RepresentativeName { get; set; }
+    public int TopCount { get; set; }
+    public int OpenQuotations { get; set; }
+    public int TotalCustomerItems { get; set; }
+    public int TotalSalesInvoices { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? PeriodStart { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? PeriodEnd { get; set; }
+}
+public sealed partial class CustomerPortalDashboardUserResponse : ProtoMessage<CustomerPortalDashboardUserResponse>
+{
+    public static pb::MessageParser<CustomerPortalDashboardUserResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[1]; } }
+    public string UserId { get; set; } = "";
+    public string UserName { get; set; } = "";
+}
+public sealed partial class CustomerPortalDashboardCustomerResponse : ProtoMessage<CustomerPortalDashboardCustomerResponse>
+{
+    public static pb::MessageParser<CustomerPortalDashboardCustomerResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[2]; } }
+    public string CustomerId { get; set; } = "";
+    public string CustomerCode { get; set; } = "";
+    public string CustomerName { get; set; } = "";
+}
+public sealed partial class CustomerPortalDashboardRepresentativeResponse : ProtoMessage<CustomerPortalDashboardRepresentativeResponse>
+{
+    public static pb::MessageParser<CustomerPortalDashboardRepresentativeResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[3]; } }
+    public string RepresentativeId { get; set; } = "";
+    public string RepresentativeCode { get; set; } = "";
+    public string RepresentativeName { get; set; } = "";
+}
+public sealed partial class CustomerPortalDashboardSummaryResponse : ProtoMessage<CustomerPortalDashboardSummaryResponse>
+{
+    public static pb::MessageParser<CustomerPortalDashboardSummaryResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[4]; } }
+    public int ActiveOrders { get; set; }
+    public int InProgressOrders { get; set; }
+    public int OpenQuotations { get; set; }
+    public int OpenComplaints { get; set; }
+    public int ForecastSubmitted { get; set; }
+    public int TotalOrders { get; set; }
+    public int TotalCustomerItems { get; set; }
+    public int TotalSalesInvoices { get; set; }
+}
+public sealed partial class CustomerPortalDashboardStatusCountResponse : ProtoMessage<CustomerPortalDashboardStatusCountResponse>
+{
+    public static pb::MessageParser<CustomerPortalDashboardStatusCountResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[5]; } }
+    public string Status { get; set; } = "";
+    public int Count { get; set; }
+}
+public sealed partial class CustomerPortalDashboardSalesOrderResponse : ProtoMessage<CustomerPortalDashboardSalesOrderResponse>
+{
+    public static pb::MessageParser<CustomerPortalDashboardSalesOrderResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[6]; } }
+    public string Id { get; set; } = "";
+    public string OrderNo { get; set; } = "";
+    public string FullNo { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public string DisplayedState { get; set; } = "";
+    public double TotalAmount { get; set; }
+    public string CurrencyCode { get; set; } = "";
+}
+public sealed partial class CustomerPortalDashboardTrackResponse : ProtoMessage<CustomerPortalDashboardTrackResponse>
+{
+    public static pb::MessageParser<CustomerPortalDashboardTrackResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[7]; } }
+    public string Id { get; set; } = "";
+    public string SalesOrderId { get; set; } = "";
+    public string SalesOrderNo { get; set; } = "";
+    public string Status { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? StatusDate { get; set; }
+    public string DeliveryNo { get; set; } = "";
+    public string ProductionOrderNo { get; set; } = "";
+}
+public sealed partial class CustomerPortalDashboardForecastResponse : ProtoMessage<CustomerPortalDashboardForecastResponse>
+{
+    public static pb::MessageParser<CustomerPortalDashboardForecastResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[8]; } }
+    public string Id { get; set; } = "";
+    public string ItemId { get; set; } = "";
+    public string ItemCode { get; set; } = "";
+    public string ItemDesc { get; set; } = "";
+    public string UnitCode { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DemandDate { get; set; }
+    public double ForecastQuantity { get; set; }
+    public string Status { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SubmittedAt { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? CreatedAt { get; set; }
+}
+public sealed partial class CustomerPortalDashboardComplaintResponse : ProtoMessage<CustomerPortalDashboardComplaintResponse>
+{
+    public static pb::MessageParser<CustomerPortalDashboardComplaintResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[9]; } }
+    public string Id { get; set; } = "";
+    public string ComplaintNo { get; set; } = "";
+    public string FullNo { get; set; } = "";
+    public string Title { get; set; } = "";
+    public string Status { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? CreatedAt { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SubmittedAt { get; set; }
+}
+public sealed partial class CustomerPortalDashboardMonthlyForecastResponse : ProtoMessage<CustomerPortalDashboardMonthlyForecastResponse>
+{
+    public static pb::MessageParser<CustomerPortalDashboardMonthlyForecastResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[10]; } }
+    public string Month { get; set; } = "";
+    public double Quantity { get; set; }
+}
+public sealed partial class CustomerPortalDashboardForecastTopItemResponse : ProtoMessage<CustomerPortalDashboardForecastTopItemResponse>
+{
+    public static pb::MessageParser<CustomerPortalDashboardForecastTopItemResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[11]; } }
+    public string ItemId { get; set; } = "";
+    public string ItemCode { get; set; } = "";
+    public string ItemDesc { get; set; } = "";
+    public double Quantity { get; set; }
+}
+public sealed partial class CustomerPortalDashboardForecastSnapshotResponse : ProtoMessage<CustomerPortalDashboardForecastSnapshotResponse>
+{
+    public static pb::MessageParser<CustomerPortalDashboardForecastSnapshotResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[12]; } }
+    public int DraftForecasts { get; set; }
+    public int SubmittedForecasts { get; set; }
+    public double TotalQuantity { get; set; }
+    public pbc::RepeatedField<CustomerPortalDashboardStatusCountResponse> StatusBuckets { get; } = new pbc::RepeatedField<CustomerPortalDashboardStatusCountResponse>();
+    public pbc::RepeatedField<CustomerPortalDashboardMonthlyForecastResponse> MonthlyTotals { get; } = new pbc::RepeatedField<CustomerPortalDashboardMonthlyForecastResponse>();
+    public pbc::RepeatedField<CustomerPortalDashboardForecastTopItemResponse> TopItems { get; } = new pbc::RepeatedField<CustomerPortalDashboardForecastTopItemResponse>();
+    public pbc::RepeatedField<CustomerPortalDashboardForecastResponse> LatestSubmitted { get; } = new pbc::RepeatedField<CustomerPortalDashboardForecastResponse>();
+}
+public sealed partial class CustomerPortalDashboardComplaintSnapshotResponse : ProtoMessage<CustomerPortalDashboardComplaintSnapshotResponse>
+{
+    public static pb::MessageParser<CustomerPortalDashboardComplaintSnapshotResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[13]; } }
+    public int OpenComplaints { get; set; }
+    public pbc::RepeatedField<CustomerPortalDashboardStatusCountResponse> StatusBuckets { get; } = new pbc::RepeatedField<CustomerPortalDashboardStatusCountResponse>();
+    public pbc::RepeatedField<CustomerPortalDashboardComplaintResponse> LatestComplaints { get; } = new pbc::RepeatedField<CustomerPortalDashboardComplaintResponse>();
+}
+public sealed partial class CustomerPortalDashboardResponse : ProtoMessage<CustomerPortalDashboardResponse>
+{
+    public static pb::MessageParser<CustomerPortalDashboardResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[14]; } }
+    public CustomerPortalDashboardUserResponse? CurrentUser { get; set; }
+    public CustomerPortalDashboardCustomerResponse? Customer { get; set; }
+    public CustomerPortalDashboardRepresentativeResponse? Representative { get; set; }
+    public CustomerPortalDashboardSummaryResponse? Summary { get; set; }
+    public pbc::RepeatedField<CustomerPortalDashboardStatusCountResponse> SalesOrderStateDistribution { get; } = new pbc::RepeatedField<CustomerPortalDashboardStatusCountResponse>();
+    public pbc::RepeatedField<CustomerPortalDashboardStatusCountResponse> TrackStatusSummary { get; } = new pbc::RepeatedField<CustomerPortalDashboardStatusCountResponse>();
+    public pbc::RepeatedField<CustomerPortalDashboardSalesOrderResponse> RecentOrders { get; } = new pbc::RepeatedField<CustomerPortalDashboardSalesOrderResponse>();
+    public pbc::RepeatedField<CustomerPortalDashboardTrackResponse> RecentTrackEvents { get; } = new pbc::RepeatedField<CustomerPortalDashboardTrackResponse>();
+    public CustomerPortalDashboardForecastSnapshotResponse? ForecastSnapshot { get; set; }
+    public CustomerPortalDashboardComplaintSnapshotResponse? ComplaintSnapshot { get; set; }
+    public pbc::RepeatedField<string> Warnings { get; } = new pbc::RepeatedField<string>();
+}
+public sealed partial class CustomerPortalDashboardResponseMessage : ProtoMessage<CustomerPortalDashboardResponseMessage>
+{
+    public static pb::MessageParser<CustomerPortalDashboardResponseMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[15]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerPortalDashboardResponse? Data { get; set; }
+}
+public sealed partial class CustomerPortalForecastQuantityByPeriodRequest : ProtoMessage<CustomerPortalForecastQuantityByPeriodRequest>
+{
+    public static pb::MessageParser<CustomerPortalForecastQuantityByPeriodRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[16]; } }
+    public pbc::RepeatedField<string> CustomerIds { get; } = new pbc::RepeatedField<string>();
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? FromDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? ToDate { get; set; }
+}
+public sealed partial class CustomerPortalForecastQuantityValueResponse : ProtoMessage<CustomerPortalForecastQuantityValueResponse>
+{
+    public static pb::MessageParser<CustomerPortalForecastQuantityValueResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[17]; } }
+    public int Year { get; set; }
+    public string FromMonth { get; set; } = "";
+    public string ToMonth { get; set; } = "";
+    public double Quantity { get; set; }
+    public bool HasData { get; set; }
+}
+public sealed partial class CustomerPortalForecastQuantityByPeriodResponse : ProtoMessage<CustomerPortalForecastQuantityByPeriodResponse>
+{
+    public static pb::MessageParser<CustomerPortalForecastQuantityByPeriodResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[18]; } }
+    public CustomerPortalForecastQuantityValueResponse? CurrentYear { get; set; }
+    public CustomerPortalForecastQuantityValueResponse? PreviousYear { get; set; }
+    public string QuantitySource { get; set; } = "";
+}
+public sealed partial class CustomerPortalForecastQuantityByPeriodResponseMessage : ProtoMessage<CustomerPortalForecastQuantityByPeriodResponseMessage>
+{
+    public static pb::MessageParser<CustomerPortalForecastQuantityByPeriodResponseMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerportaldashboardV1DtosReflection.Descriptor.MessageTypes[19]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerPortalForecastQuantityByPeriodResponse? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

@@ -159,6 +159,139 @@ namespace App.Grpc.Protobuf.Sales.v1.DTO {
     #endregion
 
   }
+#region Messages
+public sealed partial class CreateLetterCreditRequest : ProtoMessage<CreateLetterCreditRequest>
+{
+    public static pb::MessageParser<CreateLetterCreditRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return LetterCreditV1DtoReflection.Descriptor.MessageTypes[0]; } }
+    public string SalesOrderId { get; set; }
+    public string SalesQuotationId { get; set; }
+    public string PortOfLoading { get; set; }
+    public string Description { get; set; }
+    public string LCIssuingBank { get; set; }
+    public string BankAddresss { get; set; }
+    public string DocumentartyCreditNo { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DateOfLCIssue { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DateOfLCExpiry { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DateOfLCReceipt { get; set; }
+    public string EstimatedDaysDelivery { get; set; }
+    public string FinalDestination { get; set; }
+    public string LCReference { get; set; }
+    public string Transhipment { get; set; }
+    public string PartialShipment { get; set; }
+    public int? LCApprovalStatus { get; set; }
+    public int? Reference1 { get; set; }
+    public int? Reference2 { get; set; }
+    public string DocumentRequired { get; set; }
+    public string NotifyParty { get; set; }
+    public string RiskOfMessures { get; set; }
+    public bool? IsEnabled { get; set; }
+    public string Notes { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+}
+public sealed partial class UpdateLetterCreditRequest : ProtoMessage<UpdateLetterCreditRequest>
+{
+    public static pb::MessageParser<UpdateLetterCreditRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return LetterCreditV1DtoReflection.Descriptor.MessageTypes[1]; } }
+    public string Id { get; set; } = "";
+    public string SalesQuotationId { get; set; }
+    public string PortOfLoading { get; set; }
+    public string Description { get; set; }
+    public string LCIssuingBank { get; set; }
+    public string BankAddresss { get; set; }
+    public string DocumentartyCreditNo { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DateOfLCIssue { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DateOfLCExpiry { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DateOfLCReceipt { get; set; }
+    public string EstimatedDaysDelivery { get; set; }
+    public string FinalDestination { get; set; }
+    public string LCReference { get; set; }
+    public string Transhipment { get; set; }
+    public string PartialShipment { get; set; }
+    public int? LCApprovalStatus { get; set; }
+    public int? Reference1 { get; set; }
+    public int? Reference2 { get; set; }
+    public string DocumentRequired { get; set; }
+    public string NotifyParty { get; set; }
+    public string RiskOfMessures { get; set; }
+    public string SalesOrderId { get; set; }
+    public bool? IsEnabled { get; set; }
+    public string Notes { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+}
+public sealed partial class LetterCreditResponse : ProtoMessage<LetterCreditResponse>
+{
+    public static pb::MessageParser<LetterCreditResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return LetterCreditV1DtoReflection.Descriptor.MessageTypes[2]; } }
+    public string Id { get; set; } = "";
+    public string SalesQuotationId { get; set; }
+    public string PortOfLoading { get; set; }
+    public string Description { get; set; }
+    public string LCIssuingBank { get; set; }
+    public string BankAddresss { get; set; }
+    public string DocumentartyCreditNo { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DateOfLCIssue { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DateOfLCExpiry { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DateOfLCReceipt { get; set; }
+    public string EstimatedDaysDelivery { get; set; }
+    public string FinalDestination { get; set; }
+    public string LCReference { get; set; }
+    public string Transhipment { get; set; }
+    public string PartialShipment { get; set; }
+    public int? LCApprovalStatus { get; set; }
+    public int? Reference1 { get; set; }
+    public int? Reference2 { get; set; }
+    public string DocumentRequired { get; set; }
+    public string NotifyParty { get; set; }
+    public string RiskOfMessures { get; set; }
+    public string SalesOrderId { get; set; }
+    public bool? IsEnabled { get; set; }
+    public string Notes { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string DocCode { get; set; }
+}
+public sealed partial class LetterCreditResDtoMessage : ProtoMessage<LetterCreditResDtoMessage>
+{
+    public static pb::MessageParser<LetterCreditResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return LetterCreditV1DtoReflection.Descriptor.MessageTypes[3]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public LetterCreditResponse? Data { get; set; }
+}
+public sealed partial class LetterCreditPageResDto : ProtoMessage<LetterCreditPageResDto>
+{
+    public static pb::MessageParser<LetterCreditPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return LetterCreditV1DtoReflection.Descriptor.MessageTypes[4]; } }
+    public pbc::RepeatedField<LetterCreditResponse> Items { get; } = new pbc::RepeatedField<LetterCreditResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class LetterCreditPageResDtoMessage : ProtoMessage<LetterCreditPageResDtoMessage>
+{
+    public static pb::MessageParser<LetterCreditPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return LetterCreditV1DtoReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public LetterCreditPageResDto? Data { get; set; }
+}
+public sealed partial class LetterCreditListResDto : ProtoMessage<LetterCreditListResDto>
+{
+    public static pb::MessageParser<LetterCreditListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return LetterCreditV1DtoReflection.Descriptor.MessageTypes[6]; } }
+    public pbc::RepeatedField<LetterCreditResponse> Items { get; } = new pbc::RepeatedField<LetterCreditResponse>();
+}
+public sealed partial class LetterCreditListResDtoMessage : ProtoMessage<LetterCreditListResDtoMessage>
+{
+    public static pb::MessageParser<LetterCreditListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return LetterCreditV1DtoReflection.Descriptor.MessageTypes[7]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public LetterCreditListResDto? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion

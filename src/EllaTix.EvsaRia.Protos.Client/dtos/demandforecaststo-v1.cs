@@ -289,39 +289,422 @@ namespace App.Grpc.Protobuf.EvsaRia.v1.DTO {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandforecastenumV1Reflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.AddDemandForecastReqDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.AddDemandForecastReqDto.Parser, new[]{ "CustomerId", "CustomerCode", "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "DemandDate", "ForecastQuantity", "ReasonForDemand", "BudgetQuantity", "SalesForecastQty", "TotalProduced", "ForecastMethod", "Status", "Notes", "Price", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "Amount", "RepresentativeId", "RepresentativeCode", "SubmittedAt" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.UpdateDemandForecastReqDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.UpdateDemandForecastReqDto.Parser, new[]{ "Id", "CustomerId", "CustomerCode", "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "DemandDate", "ForecastQuantity", "ReasonForDemand", "BudgetQuantity", "SalesForecastQty", "TotalProduced", "ForecastMethod", "Status", "Notes", "Price", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "Amount", "RepresentativeId", "RepresentativeCode", "SubmittedAt" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastListRes), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastListRes.Parser, new[]{ "Items" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastRes), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastRes.Parser, new[]{ "Id", "CustomerId", "CustomerCode", "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "DemandDate", "ForecastQuantity", "ReasonForDemand", "BudgetQuantity", "SalesForecastQty", "TotalProduced", "ForecastMethod", "Status", "Notes", "ItemCustomerLookupId", "CanUpdate", "CanSubmit", "Price", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "Amount", "RepresentativeId", "RepresentativeCode", "SubmittedAt", "CreatedAt", "IsAddSalesRep" }, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.AddDemandForecastReqDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.AddDemandForecastReqDto.Parser, new[]{ "CustomerId", "CustomerCode", "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "DemandDate", "ForecastQuantity", "ReasonForDemand", "BudgetQuantity", "SalesForecastQty", "TotalProduced", "ForecastMethod", "Status", "Notes", "Price", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "Amount", "RepresentativeId", "RepresentativeCode", "SubmittedAt" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.UpdateDemandForecastReqDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.UpdateDemandForecastReqDto.Parser, new[]{ "Id", "CustomerId", "CustomerCode", "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "DemandDate", "ForecastQuantity", "ReasonForDemand", "BudgetQuantity", "SalesForecastQty", "TotalProduced", "ForecastMethod", "Status", "Notes", "Price", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "Amount", "RepresentativeId", "RepresentativeCode", "SubmittedAt" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastListRes), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastListRes.Parser, new[]{ "Items" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastRes), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastRes.Parser, new[]{ "Id", "CustomerId", "CustomerCode", "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "DemandDate", "ForecastQuantity", "ReasonForDemand", "BudgetQuantity", "SalesForecastQty", "TotalProduced", "ForecastMethod", "Status", "Notes", "ItemCustomerLookupId", "CanUpdate", "CanSubmit", "Price", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "Amount", "RepresentativeId", "RepresentativeCode", "SubmittedAt", "CreatedAt", "IsAddSalesRep" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastResMessage), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastListResMessage), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastListResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastPageRes), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastPageRes.Parser, new[]{ "Items", "PageInfo" }, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastPageRes), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastPageRes.Parser, new[]{ "Items", "PageInfo" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastPageResMessage), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastPageResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastGroupedRes), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastGroupedRes.Parser, new[]{ "Id", "CustomerId", "CustomerCode", "RepresentativeId", "RepresentativeCode", "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "ForecastYear", "Sequence", "Qty1", "Qty2", "Qty3", "Qty4", "Qty5", "Qty6", "Qty7", "Qty8", "Qty9", "Qty10", "Qty11", "Qty12", "TotalQty", "Price", "Amount", "ReasonForDemand", "BudgetQuantity", "SalesForecastQty", "TotalProduced", "ForecastMethod", "Status", "SubmittedAt", "Notes", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "IsAddSalesRep", "SourceRowCount", "SourceIds", "HasMixedRepresentative", "HasMixedCustomerItemMapping", "CreatedAt", "CanUpdate", "CanSubmit", "ItemCustomerLookupId" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastGroupedPageRes), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastGroupedPageRes.Parser, new[]{ "Items", "PageInfo" }, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastGroupedRes), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastGroupedRes.Parser, new[]{ "Id", "CustomerId", "CustomerCode", "RepresentativeId", "RepresentativeCode", "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "ForecastYear", "Sequence", "Qty1", "Qty2", "Qty3", "Qty4", "Qty5", "Qty6", "Qty7", "Qty8", "Qty9", "Qty10", "Qty11", "Qty12", "TotalQty", "Price", "Amount", "ReasonForDemand", "BudgetQuantity", "SalesForecastQty", "TotalProduced", "ForecastMethod", "Status", "SubmittedAt", "Notes", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "IsAddSalesRep", "SourceRowCount", "SourceIds", "HasMixedRepresentative", "HasMixedCustomerItemMapping", "CreatedAt", "CanUpdate", "CanSubmit", "ItemCustomerLookupId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastGroupedPageRes), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastGroupedPageRes.Parser, new[]{ "Items", "PageInfo" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastGroupedPageResMessage), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastGroupedPageResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkCreateDemandForecastLineItemDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkCreateDemandForecastLineItemDto.Parser, new[]{ "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "DemandDate", "ForecastQuantity", "ReasonForDemand", "BudgetQuantity", "SalesForecastQty", "TotalProduced", "Notes", "Price", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "Amount" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkCreateDemandForecastReqDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkCreateDemandForecastReqDto.Parser, new[]{ "CustomerId", "CustomerCode", "ForecastMethod", "Status", "Items", "RepresentativeId", "RepresentativeCode" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkCreateDemandForecastResDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkCreateDemandForecastResDto.Parser, new[]{ "InsertedCount", "SkippedCount", "Items" }, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkCreateDemandForecastLineItemDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkCreateDemandForecastLineItemDto.Parser, new[]{ "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "DemandDate", "ForecastQuantity", "ReasonForDemand", "BudgetQuantity", "SalesForecastQty", "TotalProduced", "Notes", "Price", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "Amount" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkCreateDemandForecastReqDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkCreateDemandForecastReqDto.Parser, new[]{ "CustomerId", "CustomerCode", "ForecastMethod", "Status", "Items", "RepresentativeId", "RepresentativeCode" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkCreateDemandForecastResDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkCreateDemandForecastResDto.Parser, new[]{ "InsertedCount", "SkippedCount", "Items" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkCreateDemandForecastResMessage), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkCreateDemandForecastResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkSubmittedDemandForecastResDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkSubmittedDemandForecastResDto.Parser, new[]{ "SubmittedCount", "SkippedCount" }, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkSubmittedDemandForecastResDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkSubmittedDemandForecastResDto.Parser, new[]{ "SubmittedCount", "SkippedCount" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkSubmittedDemandForecastResMessage), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkSubmittedDemandForecastResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastLineItemDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastLineItemDto.Parser, new[]{ "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "DemandDate", "ForecastQuantity", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "Amount", "Price" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastReqDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastReqDto.Parser, new[]{ "CustomerId", "CustomerCode", "ForecastMethod", "Status", "Items", "RepresentativeId", "RepresentativeCode" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastResDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastResDto.Parser, new[]{ "InsertedCount" }, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastLineItemDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastLineItemDto.Parser, new[]{ "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "DemandDate", "ForecastQuantity", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "Amount", "Price" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastReqDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastReqDto.Parser, new[]{ "CustomerId", "CustomerCode", "ForecastMethod", "Status", "Items", "RepresentativeId", "RepresentativeCode" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastResDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastResDto.Parser, new[]{ "InsertedCount" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastResMessage), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastRepresentativeCustomerDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastRepresentativeCustomerDto.Parser, new[]{ "CustomerId", "CustomerCode" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastForRepresentativeReqDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastForRepresentativeReqDto.Parser, new[]{ "Customers", "ForecastMethod", "Status", "Items", "RepresentativeId", "RepresentativeCode" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastForRepresentativeResDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastForRepresentativeResDto.Parser, new[]{ "InsertedCount", "CustomerCount", "LineCount" }, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastRepresentativeCustomerDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastRepresentativeCustomerDto.Parser, new[]{ "CustomerId", "CustomerCode" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastForRepresentativeReqDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastForRepresentativeReqDto.Parser, new[]{ "Customers", "ForecastMethod", "Status", "Items", "RepresentativeId", "RepresentativeCode" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastForRepresentativeResDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastForRepresentativeResDto.Parser, new[]{ "InsertedCount", "CustomerCount", "LineCount" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastForRepresentativeResMessage), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkUploadExcelDemandForecastForRepresentativeResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastCheckKeyDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastCheckKeyDto.Parser, new[]{ "ItemId", "UnitId", "DemandDate" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.CheckExistingForecastsReqDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.CheckExistingForecastsReqDto.Parser, new[]{ "CustomerId", "Keys" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.CheckExistingForecastsResDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.CheckExistingForecastsResDto.Parser, new[]{ "HasConflict", "ConflictItemCode", "ConflictDate" }, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastCheckKeyDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastCheckKeyDto.Parser, new[]{ "ItemId", "UnitId", "DemandDate" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.CheckExistingForecastsReqDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.CheckExistingForecastsReqDto.Parser, new[]{ "CustomerId", "Keys" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.CheckExistingForecastsResDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.CheckExistingForecastsResDto.Parser, new[]{ "HasConflict", "ConflictItemCode", "ConflictDate" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.CheckExistingForecastsResMessage), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.CheckExistingForecastsResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, })
           }));
     }
     #endregion
   }
+#region Messages
+public sealed partial class AddDemandForecastReqDto : ProtoMessage<AddDemandForecastReqDto>
+{
+    public static pb::MessageParser<AddDemandForecastReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[0]; } }
+    public string CustomerId { get; set; } = "";
+    public string CustomerCode { get; set; } = "";
+    public string ItemId { get; set; } = "";
+    public string ItemCode { get; set; } = "";
+    public string ItemDesc { get; set; } = "";
+    public string UnitId { get; set; } = "";
+    public string UnitCode { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DemandDate { get; set; }
+    public double ForecastQuantity { get; set; }
+    public string ReasonForDemand { get; set; }
+    public double? BudgetQuantity { get; set; }
+    public double? SalesForecastQty { get; set; }
+    public double? TotalProduced { get; set; }
+    public DemandForecastMethodEnum ForecastMethod { get; set; }
+    public DemandForecastStatusEnum Status { get; set; }
+    public string Notes { get; set; }
+    public double? Price { get; set; }
+    public string CustomerItemMappingId { get; set; }
+    public string CustomerItemCode { get; set; }
+    public string CustomerItemDesc { get; set; }
+    public double? Amount { get; set; }
+    public string RepresentativeId { get; set; }
+    public string RepresentativeCode { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SubmittedAt { get; set; }
+}
+public sealed partial class UpdateDemandForecastReqDto : ProtoMessage<UpdateDemandForecastReqDto>
+{
+    public static pb::MessageParser<UpdateDemandForecastReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[1]; } }
+    public string Id { get; set; } = "";
+    public string CustomerId { get; set; }
+    public string CustomerCode { get; set; }
+    public string ItemId { get; set; }
+    public string ItemCode { get; set; }
+    public string ItemDesc { get; set; }
+    public string UnitId { get; set; }
+    public string UnitCode { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DemandDate { get; set; }
+    public double? ForecastQuantity { get; set; }
+    public string ReasonForDemand { get; set; }
+    public double? BudgetQuantity { get; set; }
+    public double? SalesForecastQty { get; set; }
+    public double? TotalProduced { get; set; }
+    public DemandForecastMethodEnum ForecastMethod { get; set; }
+    public DemandForecastStatusEnum Status { get; set; }
+    public string Notes { get; set; }
+    public double? Price { get; set; }
+    public string CustomerItemMappingId { get; set; }
+    public string CustomerItemCode { get; set; }
+    public string CustomerItemDesc { get; set; }
+    public double? Amount { get; set; }
+    public string RepresentativeId { get; set; }
+    public string RepresentativeCode { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SubmittedAt { get; set; }
+}
+public sealed partial class DemandForecastListRes : ProtoMessage<DemandForecastListRes>
+{
+    public static pb::MessageParser<DemandForecastListRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[2]; } }
+    public pbc::RepeatedField<DemandForecastRes> Items { get; } = new pbc::RepeatedField<DemandForecastRes>();
+}
+public sealed partial class DemandForecastRes : ProtoMessage<DemandForecastRes>
+{
+    public static pb::MessageParser<DemandForecastRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[3]; } }
+    public string Id { get; set; } = "";
+    public string CustomerId { get; set; } = "";
+    public string CustomerCode { get; set; } = "";
+    public string ItemId { get; set; } = "";
+    public string ItemCode { get; set; } = "";
+    public string ItemDesc { get; set; } = "";
+    public string UnitId { get; set; } = "";
+    public string UnitCode { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DemandDate { get; set; }
+    public double ForecastQuantity { get; set; }
+    public string ReasonForDemand { get; set; }
+    public double? BudgetQuantity { get; set; }
+    public double? SalesForecastQty { get; set; }
+    public double? TotalProduced { get; set; }
+    public DemandForecastMethodEnum ForecastMethod { get; set; }
+    public DemandForecastStatusEnum Status { get; set; }
+    public string Notes { get; set; }
+    public string ItemCustomerLookupId { get; set; }
+    public bool CanUpdate { get; set; }
+    public bool CanSubmit { get; set; }
+    public double? Price { get; set; }
+    public string CustomerItemMappingId { get; set; }
+    public string CustomerItemCode { get; set; }
+    public string CustomerItemDesc { get; set; }
+    public double? Amount { get; set; }
+    public string RepresentativeId { get; set; }
+    public string RepresentativeCode { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SubmittedAt { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? CreatedAt { get; set; }
+    public bool? IsAddSalesRep { get; set; }
+}
+public sealed partial class DemandForecastResMessage : ProtoMessage<DemandForecastResMessage>
+{
+    public static pb::MessageParser<DemandForecastResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[4]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DemandForecastRes? Data { get; set; }
+}
+public sealed partial class DemandForecastListResMessage : ProtoMessage<DemandForecastListResMessage>
+{
+    public static pb::MessageParser<DemandForecastListResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DemandForecastListRes? Data { get; set; }
+}
+public sealed partial class DemandForecastPageRes : ProtoMessage<DemandForecastPageRes>
+{
+    public static pb::MessageParser<DemandForecastPageRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[6]; } }
+    public pbc::RepeatedField<DemandForecastRes> Items { get; } = new pbc::RepeatedField<DemandForecastRes>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class DemandForecastPageResMessage : ProtoMessage<DemandForecastPageResMessage>
+{
+    public static pb::MessageParser<DemandForecastPageResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[7]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DemandForecastPageRes? Data { get; set; }
+}
+public sealed partial class DemandForecastGroupedRes : ProtoMessage<DemandForecastGroupedRes>
+{
+    public static pb::MessageParser<DemandForecastGroupedRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[8]; } }
+    public string Id { get; set; } = "";
+    public string CustomerId { get; set; } = "";
+    public string CustomerCode { get; set; } = "";
+    public string RepresentativeId { get; set; }
+    public string RepresentativeCode { get; set; }
+    public string ItemId { get; set; } = "";
+    public string ItemCode { get; set; } = "";
+    public string ItemDesc { get; set; } = "";
+    public string UnitId { get; set; } = "";
+    public string UnitCode { get; set; } = "";
+    public int ForecastYear { get; set; }
+    public int Sequence { get; set; }
+    public double Qty1 { get; set; }
+    public double Qty2 { get; set; }
+    public double Qty3 { get; set; }
+    public double Qty4 { get; set; }
+    public double Qty5 { get; set; }
+    public double Qty6 { get; set; }
+    public double Qty7 { get; set; }
+    public double Qty8 { get; set; }
+    public double Qty9 { get; set; }
+    public double Qty10 { get; set; }
+    public double Qty11 { get; set; }
+    public double Qty12 { get; set; }
+    public double TotalQty { get; set; }
+    public double? Price { get; set; }
+    public double? Amount { get; set; }
+    public string ReasonForDemand { get; set; }
+    public double? BudgetQuantity { get; set; }
+    public double? SalesForecastQty { get; set; }
+    public double? TotalProduced { get; set; }
+    public DemandForecastMethodEnum ForecastMethod { get; set; }
+    public DemandForecastStatusEnum Status { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SubmittedAt { get; set; }
+    public string Notes { get; set; }
+    public string CustomerItemMappingId { get; set; }
+    public string CustomerItemCode { get; set; }
+    public string CustomerItemDesc { get; set; }
+    public bool IsAddSalesRep { get; set; }
+    public int SourceRowCount { get; set; }
+    public pbc::RepeatedField<string> SourceIds { get; } = new pbc::RepeatedField<string>();
+    public bool HasMixedRepresentative { get; set; }
+    public bool HasMixedCustomerItemMapping { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? CreatedAt { get; set; }
+    public bool CanUpdate { get; set; }
+    public bool CanSubmit { get; set; }
+    public string ItemCustomerLookupId { get; set; }
+}
+public sealed partial class DemandForecastGroupedPageRes : ProtoMessage<DemandForecastGroupedPageRes>
+{
+    public static pb::MessageParser<DemandForecastGroupedPageRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[9]; } }
+    public pbc::RepeatedField<DemandForecastGroupedRes> Items { get; } = new pbc::RepeatedField<DemandForecastGroupedRes>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class DemandForecastGroupedPageResMessage : ProtoMessage<DemandForecastGroupedPageResMessage>
+{
+    public static pb::MessageParser<DemandForecastGroupedPageResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[10]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DemandForecastGroupedPageRes? Data { get; set; }
+}
+public sealed partial class BulkCreateDemandForecastLineItemDto : ProtoMessage<BulkCreateDemandForecastLineItemDto>
+{
+    public static pb::MessageParser<BulkCreateDemandForecastLineItemDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[11]; } }
+    public string ItemId { get; set; } = "";
+    public string ItemCode { get; set; } = "";
+    public string ItemDesc { get; set; } = "";
+    public string UnitId { get; set; } = "";
+    public string UnitCode { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DemandDate { get; set; }
+    public double ForecastQuantity { get; set; }
+    public string ReasonForDemand { get; set; }
+    public double? BudgetQuantity { get; set; }
+    public double? SalesForecastQty { get; set; }
+    public double? TotalProduced { get; set; }
+    public string Notes { get; set; }
+    public double? Price { get; set; }
+    public string CustomerItemMappingId { get; set; }
+    public string CustomerItemCode { get; set; }
+    public string CustomerItemDesc { get; set; }
+    public double? Amount { get; set; }
+}
+public sealed partial class BulkCreateDemandForecastReqDto : ProtoMessage<BulkCreateDemandForecastReqDto>
+{
+    public static pb::MessageParser<BulkCreateDemandForecastReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[12]; } }
+    public string CustomerId { get; set; } = "";
+    public string CustomerCode { get; set; } = "";
+    public DemandForecastMethodEnum ForecastMethod { get; set; }
+    public DemandForecastStatusEnum Status { get; set; }
+    public pbc::RepeatedField<BulkCreateDemandForecastLineItemDto> Items { get; } = new pbc::RepeatedField<BulkCreateDemandForecastLineItemDto>();
+    public string RepresentativeId { get; set; }
+    public string RepresentativeCode { get; set; }
+}
+public sealed partial class BulkCreateDemandForecastResDto : ProtoMessage<BulkCreateDemandForecastResDto>
+{
+    public static pb::MessageParser<BulkCreateDemandForecastResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[13]; } }
+    public int InsertedCount { get; set; }
+    public int SkippedCount { get; set; }
+    public pbc::RepeatedField<DemandForecastRes> Items { get; } = new pbc::RepeatedField<DemandForecastRes>();
+}
+public sealed partial class BulkCreateDemandForecastResMessage : ProtoMessage<BulkCreateDemandForecastResMessage>
+{
+    public static pb::MessageParser<BulkCreateDemandForecastResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[14]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public BulkCreateDemandForecastResDto? Data { get; set; }
+}
+public sealed partial class BulkSubmittedDemandForecastResDto : ProtoMessage<BulkSubmittedDemandForecastResDto>
+{
+    public static pb::MessageParser<BulkSubmittedDemandForecastResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[15]; } }
+    public int SubmittedCount { get; set; }
+    public int SkippedCount { get; set; }
+}
+public sealed partial class BulkSubmittedDemandForecastResMessage : ProtoMessage<BulkSubmittedDemandForecastResMessage>
+{
+    public static pb::MessageParser<BulkSubmittedDemandForecastResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[16]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public BulkSubmittedDemandForecastResDto? Data { get; set; }
+}
+public sealed partial class BulkUploadExcelDemandForecastLineItemDto : ProtoMessage<BulkUploadExcelDemandForecastLineItemDto>
+{
+    public static pb::MessageParser<BulkUploadExcelDemandForecastLineItemDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[17]; } }
+    public string ItemId { get; set; } = "";
+    public string ItemCode { get; set; } = "";
+    public string ItemDesc { get; set; } = "";
+    public string UnitId { get; set; } = "";
+    public string UnitCode { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DemandDate { get; set; }
+    public double ForecastQuantity { get; set; }
+    public string CustomerItemMappingId { get; set; }
+    public string CustomerItemCode { get; set; }
+    public string CustomerItemDesc { get; set; }
+    public double? Amount { get; set; }
+    public double? Price { get; set; }
+}
+public sealed partial class BulkUploadExcelDemandForecastReqDto : ProtoMessage<BulkUploadExcelDemandForecastReqDto>
+{
+    public static pb::MessageParser<BulkUploadExcelDemandForecastReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[18]; } }
+    public string CustomerId { get; set; } = "";
+    public string CustomerCode { get; set; } = "";
+    public DemandForecastMethodEnum ForecastMethod { get; set; }
+    public DemandForecastStatusEnum Status { get; set; }
+    public pbc::RepeatedField<BulkUploadExcelDemandForecastLineItemDto> Items { get; } = new pbc::RepeatedField<BulkUploadExcelDemandForecastLineItemDto>();
+    public string RepresentativeId { get; set; }
+    public string RepresentativeCode { get; set; }
+}
+public sealed partial class BulkUploadExcelDemandForecastResDto : ProtoMessage<BulkUploadExcelDemandForecastResDto>
+{
+    public static pb::MessageParser<BulkUploadExcelDemandForecastResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[19]; } }
+    public int InsertedCount { get; set; }
+}
+public sealed partial class BulkUploadExcelDemandForecastResMessage : ProtoMessage<BulkUploadExcelDemandForecastResMessage>
+{
+    public static pb::MessageParser<BulkUploadExcelDemandForecastResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[20]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public BulkUploadExcelDemandForecastResDto? Data { get; set; }
+}
+public sealed partial class BulkUploadExcelDemandForecastRepresentativeCustomerDto : ProtoMessage<BulkUploadExcelDemandForecastRepresentativeCustomerDto>
+{
+    public static pb::MessageParser<BulkUploadExcelDemandForecastRepresentativeCustomerDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[21]; } }
+    public string CustomerId { get; set; } = "";
+    public string CustomerCode { get; set; } = "";
+}
+public sealed partial class BulkUploadExcelDemandForecastForRepresentativeReqDto : ProtoMessage<BulkUploadExcelDemandForecastForRepresentativeReqDto>
+{
+    public static pb::MessageParser<BulkUploadExcelDemandForecastForRepresentativeReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[22]; } }
+    public pbc::RepeatedField<BulkUploadExcelDemandForecastRepresentativeCustomerDto> Customers { get; } = new pbc::RepeatedField<BulkUploadExcelDemandForecastRepresentativeCustomerDto>();
+    public DemandForecastMethodEnum ForecastMethod { get; set; }
+    public DemandForecastStatusEnum Status { get; set; }
+    public pbc::RepeatedField<BulkUploadExcelDemandForecastLineItemDto> Items { get; } = new pbc::RepeatedField<BulkUploadExcelDemandForecastLineItemDto>();
+    public string RepresentativeId { get; set; }
+    public string RepresentativeCode { get; set; }
+}
+public sealed partial class BulkUploadExcelDemandForecastForRepresentativeResDto : ProtoMessage<BulkUploadExcelDemandForecastForRepresentativeResDto>
+{
+    public static pb::MessageParser<BulkUploadExcelDemandForecastForRepresentativeResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[23]; } }
+    public int InsertedCount { get; set; }
+    public int CustomerCount { get; set; }
+    public int LineCount { get; set; }
+}
+public sealed partial class BulkUploadExcelDemandForecastForRepresentativeResMessage : ProtoMessage<BulkUploadExcelDemandForecastForRepresentativeResMessage>
+{
+    public static pb::MessageParser<BulkUploadExcelDemandForecastForRepresentativeResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[24]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public BulkUploadExcelDemandForecastForRepresentativeResDto? Data { get; set; }
+}
+public sealed partial class DemandForecastCheckKeyDto : ProtoMessage<DemandForecastCheckKeyDto>
+{
+    public static pb::MessageParser<DemandForecastCheckKeyDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[25]; } }
+    public string ItemId { get; set; } = "";
+    public string UnitId { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DemandDate { get; set; }
+}
+public sealed partial class CheckExistingForecastsReqDto : ProtoMessage<CheckExistingForecastsReqDto>
+{
+    public static pb::MessageParser<CheckExistingForecastsReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[26]; } }
+    public string CustomerId { get; set; } = "";
+    public pbc::RepeatedField<DemandForecastCheckKeyDto> Keys { get; } = new pbc::RepeatedField<DemandForecastCheckKeyDto>();
+}
+public sealed partial class CheckExistingForecastsResDto : ProtoMessage<CheckExistingForecastsResDto>
+{
+    public static pb::MessageParser<CheckExistingForecastsResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[27]; } }
+    public bool HasConflict { get; set; }
+    public string ConflictItemCode { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? ConflictDate { get; set; }
+}
+public sealed partial class CheckExistingForecastsResMessage : ProtoMessage<CheckExistingForecastsResMessage>
+{
+    public static pb::MessageParser<CheckExistingForecastsResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastV1DtosReflection.Descriptor.MessageTypes[28]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CheckExistingForecastsResDto? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

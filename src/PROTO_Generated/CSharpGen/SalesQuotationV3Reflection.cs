@@ -83,5 +83,21 @@ namespace App.Grpc.Protobuf.Sales.v2 {
     #endregion
 
   }
+#region Messages
+public sealed partial class SyncCustomerQuotationFileRequest : ProtoMessage<SyncCustomerQuotationFileRequest>
+{
+    public static pb::MessageParser<SyncCustomerQuotationFileRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV3Reflection.Descriptor.MessageTypes[0]; } }
+    public string CustomerQuotationId { get; set; } = "";
+    public string SalesQuotationId { get; set; } = "";
+    public string FileName { get; set; } = "";
+    public string FileUrl { get; set; } = "";
+    public string FileType { get; set; }
+    public long? FileSizeKB { get; set; }
+    public string Notes { get; set; }
+    public string MD5 { get; set; }
+}
+#endregion
+
 }
 #endregion Designer generated code

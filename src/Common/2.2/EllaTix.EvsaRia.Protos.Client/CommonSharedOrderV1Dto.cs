@@ -828,6 +828,726 @@ namespace App.Grpc.Protobuf.CustomSharedLib.v1.DTO {
     #endregion
 
   }
+#region Messages
+public sealed partial class CommonEditOrderRequestV1 : ProtoMessage<CommonEditOrderRequestV1>
+{
+    public static pb::MessageParser<CommonEditOrderRequestV1> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[0]; } }
+    public string Id { get; set; }
+    public string SeriesId { get; set; }
+    public string Series { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SchedualDate { get; set; }
+    public int? SourceDocumentId { get; set; }
+    public string SourceRecordId { get; set; }
+    public string SourceRecordNo { get; set; }
+    public string PaymentTermsId { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public int? PaymentTermNumberOfDays { get; set; }
+    public string Notes { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public string WarehouseId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TermsAndConditions { get; set; }
+    public string CorrelationalId { get; set; }
+    public string RepresintativeId { get; set; }
+    public string OrderNo { get; set; }
+    public string StateId { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string LocationId { get; set; }
+    public string TargetLocationId { get; set; }
+    public pbc::RepeatedField<DeleteOrderItemRequest> DeletedItemIds { get; } = new pbc::RepeatedField<DeleteOrderItemRequest>();
+    public string SourceDocCode { get; set; }
+    public OrderHeaderAmountDto? AmountDetails { get; set; }
+    public OrderHeaderRecurrsionDto? RecursionDetails { get; set; }
+    public OrderHeaderReturnDto? ReturnDetails { get; set; }
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+    public pbc::RepeatedField<CommonEditOrderLineRequestV1> Items { get; } = new pbc::RepeatedField<CommonEditOrderLineRequestV1>();
+    public string TargetWarehouseCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string RepresintativeCode { get; set; }
+    public string PaymentTermCode { get; set; }
+    public string DeliveryTermCode { get; set; }
+}
+public sealed partial class CommonEditOrderLineRequestV1 : ProtoMessage<CommonEditOrderLineRequestV1>
+{
+    public static pb::MessageParser<CommonEditOrderLineRequestV1> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[1]; } }
+    public string Id { get; set; }
+    public string ItemId { get; set; }
+    public string ItemDesc { get; set; }
+    public double? Qty { get; set; }
+    public string UnitId { get; set; }
+    public double? UnitFactor { get; set; }
+    public string WarehouseId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SchedualDate { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public int? LineNo { get; set; }
+    public string LocationId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TargetLocationId { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public pbc::RepeatedField<OrderLineBatchReq> ItemBatches { get; } = new pbc::RepeatedField<OrderLineBatchReq>();
+    public pbc::RepeatedField<DeleteOrderItemRequest> DeletedBatchesIds { get; } = new pbc::RepeatedField<DeleteOrderItemRequest>();
+    public string BatchId { get; set; }
+    public double? DemandQty { get; set; }
+    public double? OrderQty { get; set; }
+    public string DepartmentId { get; set; }
+    public OrderLineAmountDto? AmountDetails { get; set; }
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+    public string ItemCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string UnitCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string BatchCode { get; set; }
+    public string DepartmentCode { get; set; }
+}
+public sealed partial class CommonEditOrderRequest : ProtoMessage<CommonEditOrderRequest>
+{
+    public static pb::MessageParser<CommonEditOrderRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[2]; } }
+    public string Id { get; set; }
+    public EditOrderHeaderRequest? CommonReq { get; set; }
+    public OrderHeaderAmountDto? AmountDetails { get; set; }
+    public OrderHeaderRecurrsionDto? RecursionDetails { get; set; }
+    public OrderHeaderReturnDto? ReturnDetails { get; set; }
+    public pbc::RepeatedField<EditCommonOrderLineWithAmountRequest> Items { get; } = new pbc::RepeatedField<EditCommonOrderLineWithAmountRequest>();
+    public string SeriesId { get; set; }
+    public string Series { get; set; }
+    public string OrderNo { get; set; }
+    public pbc::RepeatedField<DeleteOrderItemRequest> DeletedItemIds { get; } = new pbc::RepeatedField<DeleteOrderItemRequest>();
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+}
+public sealed partial class CommonEditOrderLineRequest : ProtoMessage<CommonEditOrderLineRequest>
+{
+    public static pb::MessageParser<CommonEditOrderLineRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[3]; } }
+    public EditOrderLineRequest? CommonReq { get; set; }
+    public OrderLineAmountDto? AmountDetails { get; set; }
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+}
+public sealed partial class CommonOrderHeaderResponse : ProtoMessage<CommonOrderHeaderResponse>
+{
+    public static pb::MessageParser<CommonOrderHeaderResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[4]; } }
+    public string Id { get; set; } = "";
+    public string SeriesId { get; set; } = "";
+    public string Series { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SchedualDate { get; set; }
+    public int? SourceDocumentId { get; set; }
+    public string SourceRecordId { get; set; }
+    public string SourceRecordNo { get; set; }
+    public string PaymentTermsId { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public int? PaymentTermNumberOfDays { get; set; }
+    public string Notes { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public string WarehouseId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TermsAndConditions { get; set; }
+    public string CorrelationalId { get; set; }
+    public string RepresintativeId { get; set; }
+    public string OrderNo { get; set; } = "";
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string LocationId { get; set; }
+    public string TargetLocationId { get; set; }
+    public string FullNo { get; set; }
+    public string StateId { get; set; }
+    public OrderStateResDto? StateRes { get; set; }
+    public string CurrencyId { get; set; }
+    public bool? IsReturnOrder { get; set; }
+    public OrderHeaderAmountResDto? AmountDetails { get; set; }
+    public OrderHeaderReturnResDto? ReturnDetails { get; set; }
+    public OrderHeaderRecurrsionResDto? RecursionDetails { get; set; }
+    public pbc::RepeatedField<CommonOrderLineResponse> Items { get; } = new pbc::RepeatedField<CommonOrderLineResponse>();
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+    public string DocCode { get; set; }
+    public string SupplierId { get; set; }
+    public string CustomerId { get; set; }
+    public string DepartmentId { get; set; }
+    public string DisplayedState { get; set; }
+    public string ApprovalInstanceId { get; set; }
+    public string ApprovalStatus { get; set; }
+    public string PartnerCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string RepresintativeCode { get; set; }
+    public string CurrencyCode { get; set; }
+    public string PaymentTermCode { get; set; }
+    public string DeliveryTermCode { get; set; }
+    public int? Prints { get; set; }
+    public string CompanyInfo { get; set; }
+    public string ShipTo { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? CreatedAt { get; set; }
+    public string CreatedBy { get; set; }
+}
+public sealed partial class CommonOrderLineKanbanResponse : ProtoMessage<CommonOrderLineKanbanResponse>
+{
+    public static pb::MessageParser<CommonOrderLineKanbanResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[6]; } }
+    public string Id { get; set; } = "";
+    public string ItemId { get; set; } = "";
+    public string ItemDesc { get; set; }
+    public double Qty { get; set; }
+    public string UnitId { get; set; } = "";
+    public string WarehouseId { get; set; }
+    public string LocationId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SchedualDate { get; set; }
+    public int? LineNo { get; set; }
+    public double? Price { get; set; }
+    public string PriceUnitId { get; set; }
+    public double? Amount { get; set; }
+    public double? DiscountAmount { get; set; }
+    public string VatCodeId { get; set; }
+    public double? VatPercent { get; set; }
+    public double? NetPrice { get; set; }
+    public double? VatAmount { get; set; }
+    public string ItemCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string UnitCode { get; set; }
+    public string VatCode { get; set; }
+    public string PriceUnitCode { get; set; }
+}
+public sealed partial class CommonOrderKanbanPageResDto : ProtoMessage<CommonOrderKanbanPageResDto>
+{
+    public static pb::MessageParser<CommonOrderKanbanPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[7]; } }
+    public pbc::RepeatedField<CommonOrderHeaderKanbanResponse> Items { get; } = new pbc::RepeatedField<CommonOrderHeaderKanbanResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class CommonOrderKanbanPageResDtoMessage : ProtoMessage<CommonOrderKanbanPageResDtoMessage>
+{
+    public static pb::MessageParser<CommonOrderKanbanPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[8]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CommonOrderKanbanPageResDto? Data { get; set; }
+}
+public sealed partial class CommonOrderLineResponse : ProtoMessage<CommonOrderLineResponse>
+{
+    public static pb::MessageParser<CommonOrderLineResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[9]; } }
+    public string Id { get; set; } = "";
+    public string ItemId { get; set; } = "";
+    public string ItemDesc { get; set; }
+    public double Qty { get; set; }
+    public string UnitId { get; set; } = "";
+    public string WarehouseId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SchedualDate { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public int? LineNo { get; set; }
+    public string LocationId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TargetLocationId { get; set; }
+    public double? ProcessedQty { get; set; }
+    public OrderLineAmountResDto? AmountDetails { get; set; }
+    public string ChainStatus { get; set; }
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+    public pbc::RepeatedField<OrderLineBatchResDto> ItemBatches { get; } = new pbc::RepeatedField<OrderLineBatchResDto>();
+    public double? UnitFactor { get; set; }
+    public string ItemCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string UnitCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string ItemCustomerLookupId { get; set; }
+}
+public sealed partial class CommonOrderResDtoMessage : ProtoMessage<CommonOrderResDtoMessage>
+{
+    public static pb::MessageParser<CommonOrderResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[10]; } }
+    public int Status { get; set; }
+    public CommonOrderHeaderResponse? Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+}
+public sealed partial class CommonOrderPageResDto : ProtoMessage<CommonOrderPageResDto>
+{
+    public static pb::MessageParser<CommonOrderPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[11]; } }
+    public pbc::RepeatedField<CommonOrderHeaderResponse> Items { get; } = new pbc::RepeatedField<CommonOrderHeaderResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class CommonOrderPageResDtoMessage : ProtoMessage<CommonOrderPageResDtoMessage>
+{
+    public static pb::MessageParser<CommonOrderPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[12]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CommonOrderPageResDto? Data { get; set; }
+}
+public sealed partial class CommonOrderListResDto : ProtoMessage<CommonOrderListResDto>
+{
+    public static pb::MessageParser<CommonOrderListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[13]; } }
+    public pbc::RepeatedField<CommonOrderHeaderResponse> Items { get; } = new pbc::RepeatedField<CommonOrderHeaderResponse>();
+}
+public sealed partial class CommonOrderListResDtoMessage : ProtoMessage<CommonOrderListResDtoMessage>
+{
+    public static pb::MessageParser<CommonOrderListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[14]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CommonOrderListResDto? Data { get; set; }
+}
+public sealed partial class EditOrderHeaderRequest : ProtoMessage<EditOrderHeaderRequest>
+{
+    public static pb::MessageParser<EditOrderHeaderRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[15]; } }
+    public string Id { get; set; }
+    public string SeriesId { get; set; }
+    public string Series { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SchedualDate { get; set; }
+    public int? SourceDocumentId { get; set; }
+    public string SourceRecordId { get; set; }
+    public string SourceRecordNo { get; set; }
+    public string PaymentTermsId { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public int? PaymentTermNumberOfDays { get; set; }
+    public string Notes { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public string WarehouseId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TermsAndConditions { get; set; }
+    public string CorrelationalId { get; set; }
+    public string RepresintativeId { get; set; }
+    public string OrderNo { get; set; }
+    public string StateId { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string LocationId { get; set; }
+    public string TargetLocationId { get; set; }
+    public string SourceDocCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string RepresintativeCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string PaymentTermCode { get; set; }
+    public string DeliveryTermCode { get; set; }
+}
+public sealed partial class OrderHeaderAmountDto : ProtoMessage<OrderHeaderAmountDto>
+{
+    public static pb::MessageParser<OrderHeaderAmountDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[16]; } }
+    public string CurrencyId { get; set; }
+    public double? ExchangeRate { get; set; }
+    public bool? DiscountAsOrderLevel { get; set; }
+    public bool? IsPercentageDiscount { get; set; }
+    public double? DiscountPercent { get; set; }
+    public double? DiscountTotal { get; set; }
+    public bool? IsInclusiveTax { get; set; }
+    public double? TaxTotal { get; set; }
+    public double? SubTotal { get; set; }
+    public double? TotalAmount { get; set; }
+    public double? Adjustment { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DueDate { get; set; }
+    public string CurrencyCode { get; set; }
+}
+public sealed partial class OrderHeaderRecurrsionDto : ProtoMessage<OrderHeaderRecurrsionDto>
+{
+    public static pb::MessageParser<OrderHeaderRecurrsionDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[17]; } }
+    public bool? IsRecurring { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? StartRecurring { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? EndRecurring { get; set; }
+    public string RecurringProfileId { get; set; }
+    public int? DaysCount { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? NextExecution { get; set; }
+}
+public sealed partial class OrderHeaderReturnDto : ProtoMessage<OrderHeaderReturnDto>
+{
+    public static pb::MessageParser<OrderHeaderReturnDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[18]; } }
+    public bool? IsReturnOrder { get; set; }
+    public string ReturnReason { get; set; }
+    public string ReturnReference { get; set; }
+    public string ReturnReferenceId { get; set; }
+}
+public sealed partial class EditOrderLineRequest : ProtoMessage<EditOrderLineRequest>
+{
+    public static pb::MessageParser<EditOrderLineRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[19]; } }
+    public string Id { get; set; }
+    public string ItemId { get; set; }
+    public string ItemDesc { get; set; }
+    public double? Qty { get; set; }
+    public string UnitId { get; set; }
+    public double? UnitFactor { get; set; }
+    public string WarehouseId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SchedualDate { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public int? LineNo { get; set; }
+    public string LocationId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TargetLocationId { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public pbc::RepeatedField<OrderLineBatchReq> ItemBatches { get; } = new pbc::RepeatedField<OrderLineBatchReq>();
+    public pbc::RepeatedField<DeleteOrderItemRequest> DeletedBatchesIds { get; } = new pbc::RepeatedField<DeleteOrderItemRequest>();
+    public string BatchId { get; set; }
+    public double? DemandQty { get; set; }
+    public double? OrderQty { get; set; }
+    public string DepartmentId { get; set; }
+    public string CorrelationalId { get; set; }
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+    public string ItemCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string UnitCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string DepartmentCode { get; set; }
+    public string BatchCode { get; set; }
+}
+public sealed partial class OrderLineAmountDto : ProtoMessage<OrderLineAmountDto>
+{
+    public static pb::MessageParser<OrderLineAmountDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[20]; } }
+    public double? Price { get; set; }
+    public string PriceUnitId { get; set; }
+    public double? PriceUnitFactor { get; set; }
+    public double? Amount { get; set; }
+    public double? DiscountPercent { get; set; }
+    public double? DiscountAmount { get; set; }
+    public string VatCodeId { get; set; }
+    public double? VatPercent { get; set; }
+    public double? VatAmount { get; set; }
+    public string PriceUnitCode { get; set; }
+    public string VatCode { get; set; }
+}
+public sealed partial class OrderLineBatchReq : ProtoMessage<OrderLineBatchReq>
+{
+    public static pb::MessageParser<OrderLineBatchReq> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[21]; } }
+    public string Id { get; set; }
+    public string BatchId { get; set; }
+    public double? Qty { get; set; }
+    public string BatchCode { get; set; }
+}
+public sealed partial class OrderLineBatchResDto : ProtoMessage<OrderLineBatchResDto>
+{
+    public static pb::MessageParser<OrderLineBatchResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[22]; } }
+    public string Id { get; set; }
+    public string BatchId { get; set; }
+    public double? Qty { get; set; }
+    public string BatchNo { get; set; }
+    public string SerialNo { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? ExpireDate { get; set; }
+}
+public sealed partial class CommonChangeOrderStateRequest : ProtoMessage<CommonChangeOrderStateRequest>
+{
+    public static pb::MessageParser<CommonChangeOrderStateRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[23]; } }
+    public string Id { get; set; } = "";
+    public string StateId { get; set; } = "";
+    public string OtherText { get; set; }
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+}
+public sealed partial class DeleteOrderItemRequest : ProtoMessage<DeleteOrderItemRequest>
+{
+    public static pb::MessageParser<DeleteOrderItemRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[24]; } }
+    public string Id { get; set; } = "";
+}
+public sealed partial class OrderHeaderResDto : ProtoMessage<OrderHeaderResDto>
+{
+    public static pb::MessageParser<OrderHeaderResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[25]; } }
+    public string Id { get; set; } = "";
+    public string SeriesId { get; set; } = "";
+    public string Series { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SchedualDate { get; set; }
+    public int? SourceDocumentId { get; set; }
+    public string SourceRecordId { get; set; }
+    public string SourceRecordNo { get; set; }
+    public string PaymentTermsId { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public int? PaymentTermNumberOfDays { get; set; }
+    public string Notes { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public string WarehouseId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TermsAndConditions { get; set; }
+    public string CorrelationalId { get; set; }
+    public string RepresintativeId { get; set; }
+    public string OrderNo { get; set; } = "";
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string LocationId { get; set; }
+    public string TargetLocationId { get; set; }
+    public string FullNo { get; set; }
+    public string StateId { get; set; }
+    public OrderStateResDto? StateRes { get; set; }
+    public string CurrencyId { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string RepresintativeCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string PaymentTermCode { get; set; }
+    public string DeliveryTermCode { get; set; }
+    public string CurrencyCode { get; set; }
+}
+public sealed partial class OrderHeaderRecurrsionResDto : ProtoMessage<OrderHeaderRecurrsionResDto>
+{
+    public static pb::MessageParser<OrderHeaderRecurrsionResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[27]; } }
+    public bool? IsRecurring { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? StartRecurring { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? EndRecurring { get; set; }
+    public string RecurringProfileId { get; set; }
+    public int? DaysCount { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? NextExecution { get; set; }
+}
+public sealed partial class OrderHeaderReturnResDto : ProtoMessage<OrderHeaderReturnResDto>
+{
+    public static pb::MessageParser<OrderHeaderReturnResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[28]; } }
+    public bool? IsReturnOrder { get; set; }
+    public string ReturnReason { get; set; }
+    public string ReturnReference { get; set; }
+    public string ReturnReferenceId { get; set; }
+}
+public sealed partial class OrderStateResDto : ProtoMessage<OrderStateResDto>
+{
+    public static pb::MessageParser<OrderStateResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[29]; } }
+    public string StateId { get; set; } = "";
+    public bool CanCancel { get; set; }
+    public bool CanClose { get; set; }
+    public bool CanUnApprove { get; set; }
+    public bool? SentToApprove { get; set; }
+    public bool? IsConfirmed { get; set; }
+    public bool? IsRejected { get; set; }
+    public bool? IsCancelled { get; set; }
+    public bool? IsApproved { get; set; }
+    public bool? IsReleased { get; set; }
+    public bool? IsClosed { get; set; }
+    public bool? IsLocked { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? ReleasedDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? ClosedDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? CancelledDate { get; set; }
+    public string DisplayedState { get; set; }
+    public string CancelReason { get; set; }
+}
+public sealed partial class OrderLineResDto : ProtoMessage<OrderLineResDto>
+{
+    public static pb::MessageParser<OrderLineResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[30]; } }
+    public string Id { get; set; } = "";
+    public string ItemId { get; set; } = "";
+    public string ItemDesc { get; set; }
+    public double Qty { get; set; }
+    public string UnitId { get; set; } = "";
+    public string WarehouseId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SchedualDate { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public int? LineNo { get; set; }
+    public string LocationId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TargetLocationId { get; set; }
+    public double? ProcessedQty { get; set; }
+    public double? UnitFactor { get; set; }
+    public string ItemCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string UnitCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string TargetLocationCode { get; set; }
+}
+public sealed partial class OrderLineAmountResDto : ProtoMessage<OrderLineAmountResDto>
+{
+    public static pb::MessageParser<OrderLineAmountResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[31]; } }
+    public double? Price { get; set; }
+    public string PriceUnitId { get; set; }
+    public double? Amount { get; set; }
+    public double? DiscountPercent { get; set; }
+    public double? DiscountAmount { get; set; }
+    public string VatCodeId { get; set; }
+    public double? VatPercent { get; set; }
+    public double? NetPrice { get; set; }
+    public double? VatAmount { get; set; }
+    public double? PriceUnitFactor { get; set; }
+    public string BPriceUnitCode { get; set; }
+    public string VatCode { get; set; }
+}
+public sealed partial class EditCommonOrderLineWithAmountRequest : ProtoMessage<EditCommonOrderLineWithAmountRequest>
+{
+    public static pb::MessageParser<EditCommonOrderLineWithAmountRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[32]; } }
+    public EditOrderLineRequest? CommonReq { get; set; }
+    public OrderLineAmountDto? AmountDetails { get; set; }
+}
+public sealed partial class CommonOrderLineWithAmountResponse : ProtoMessage<CommonOrderLineWithAmountResponse>
+{
+    public static pb::MessageParser<CommonOrderLineWithAmountResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[33]; } }
+    public string Id { get; set; } = "";
+    public string ItemId { get; set; } = "";
+    public string ItemDesc { get; set; }
+    public double Qty { get; set; }
+    public string UnitId { get; set; } = "";
+    public double? UnitFactor { get; set; }
+    public string WarehouseId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SchedualDate { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public int? LineNo { get; set; }
+    public string LocationId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TargetLocationId { get; set; }
+    public double? ProcessedQty { get; set; }
+    public OrderLineAmountResDto? AmountDetails { get; set; }
+    public string ChainStatus { get; set; }
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+    public pbc::RepeatedField<OrderLineBatchResDto> ItemBatches { get; } = new pbc::RepeatedField<OrderLineBatchResDto>();
+    public string BatchId { get; set; }
+    public double? DemandQty { get; set; }
+    public double? OrderQty { get; set; }
+    public double? ReturnedQty { get; set; }
+    public string CorrelationalId { get; set; }
+    public string DepartmentId { get; set; }
+    public string ItemCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string UnitCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string DepartmentCode { get; set; }
+    public string BatchCode { get; set; }
+    public string ItemCustomerLookupId { get; set; }
+}
+public sealed partial class FlatCommonEditOrderRequest : ProtoMessage<FlatCommonEditOrderRequest>
+{
+    public static pb::MessageParser<FlatCommonEditOrderRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[34]; } }
+    public string Id { get; set; }
+    public string SeriesId { get; set; }
+    public string Series { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SchedualDate { get; set; }
+    public int? SourceDocumentId { get; set; }
+    public string SourceRecordId { get; set; }
+    public string SourceRecordNo { get; set; }
+    public string PaymentTermsId { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public int? PaymentTermNumberOfDays { get; set; }
+    public string Notes { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public string WarehouseId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TermsAndConditions { get; set; }
+    public string CorrelationalId { get; set; }
+    public string RepresintativeId { get; set; }
+    public string OrderNo { get; set; }
+    public string StateId { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string LocationId { get; set; }
+    public string TargetLocationId { get; set; }
+    public string SourceDocCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string RepresintativeCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string PaymentTermCode { get; set; }
+    public string DeliveryTermCode { get; set; }
+    public string CurrencyId { get; set; }
+    public double? ExchangeRate { get; set; }
+    public bool? DiscountAsOrderLevel { get; set; }
+    public bool? IsPercentageDiscount { get; set; }
+    public double? DiscountPercent { get; set; }
+    public double? DiscountTotal { get; set; }
+    public bool? IsInclusiveTax { get; set; }
+    public double? TaxTotal { get; set; }
+    public double? SubTotal { get; set; }
+    public double? TotalAmount { get; set; }
+    public double? Adjustment { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DueDate { get; set; }
+    public string CurrencyCode { get; set; }
+    public bool? IsRecurring { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? StartRecurring { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? EndRecurring { get; set; }
+    public string RecurringProfileId { get; set; }
+    public int? DaysCount { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? NextExecution { get; set; }
+    public bool? IsReturnOrder { get; set; }
+    public string ReturnReason { get; set; }
+    public string ReturnReference { get; set; }
+    public string ReturnReferenceId { get; set; }
+    public pbc::RepeatedField<FlatEditCommonOrderLineWithAmountRequest> Items { get; } = new pbc::RepeatedField<FlatEditCommonOrderLineWithAmountRequest>();
+    public pbc::RepeatedField<DeleteOrderItemRequest> DeletedItemIds { get; } = new pbc::RepeatedField<DeleteOrderItemRequest>();
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+}
+public sealed partial class FlatEditCommonOrderLineWithAmountRequest : ProtoMessage<FlatEditCommonOrderLineWithAmountRequest>
+{
+    public static pb::MessageParser<FlatEditCommonOrderLineWithAmountRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CommonSharedOrderV1DtoReflection.Descriptor.MessageTypes[35]; } }
+    public string Id { get; set; }
+    public string ItemId { get; set; }
+    public string ItemDesc { get; set; }
+    public double? Qty { get; set; }
+    public string UnitId { get; set; }
+    public double? UnitFactor { get; set; }
+    public string WarehouseId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SchedualDate { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public int? LineNo { get; set; }
+    public string LocationId { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TargetLocationId { get; set; }
+    public string Reference { get; set; }
+    public string Reference2 { get; set; }
+    public pbc::RepeatedField<OrderLineBatchReq> ItemBatches { get; } = new pbc::RepeatedField<OrderLineBatchReq>();
+    public pbc::RepeatedField<DeleteOrderItemRequest> DeletedBatchesIds { get; } = new pbc::RepeatedField<DeleteOrderItemRequest>();
+    public string BatchId { get; set; }
+    public double? DemandQty { get; set; }
+    public double? OrderQty { get; set; }
+    public string DepartmentId { get; set; }
+    public string CorrelationalId { get; set; }
+    public pbc::MapField<string, string> SpecificFields { get; } = new pbc::MapField<string, string>();
+    public string ItemCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string UnitCode { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string DepartmentCode { get; set; }
+    public string BatchCode { get; set; }
+    public double? Price { get; set; }
+    public string PriceUnitId { get; set; }
+    public double? PriceUnitFactor { get; set; }
+    public double? Amount { get; set; }
+    public double? DiscountPercent { get; set; }
+    public double? DiscountAmount { get; set; }
+    public string VatCodeId { get; set; }
+    public double? VatPercent { get; set; }
+    public double? VatAmount { get; set; }
+    public string PriceUnitCode { get; set; }
+    public string VatCode { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

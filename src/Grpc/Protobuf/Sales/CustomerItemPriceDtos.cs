@@ -114,6 +114,96 @@ namespace App.Grpc.Protobuf.Sales.v1.DTO {
     #endregion
 
   }
+#region Messages
+public sealed partial class UpdateCustomerItemPriceRequest : ProtoMessage<UpdateCustomerItemPriceRequest>
+{
+    public static pb::MessageParser<UpdateCustomerItemPriceRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerItemPriceV1DtoReflection.Descriptor.MessageTypes[1]; } }
+    public string Id { get; set; } = "";
+    public string CustomerId { get; set; }
+    public string ItemId { get; set; }
+    public float? ItemPrice { get; set; }
+    public float? TQanp { get; set; }
+    public float? Idiscount { get; set; }
+    public float? DiscountAmount { get; set; }
+    public string TCntr { get; set; }
+    public int? TDile { get; set; }
+    public string TCdis { get; set; }
+    public int? TGnpr { get; set; }
+    public int? Reference1 { get; set; }
+    public int? Reference2 { get; set; }
+    public bool? IsEnabled { get; set; }
+    public string Notes { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? EffectiveStartDate { get; set; }
+    public string CurrencyId { get; set; }
+}
+public sealed partial class CustomerItemPriceResponse : ProtoMessage<CustomerItemPriceResponse>
+{
+    public static pb::MessageParser<CustomerItemPriceResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerItemPriceV1DtoReflection.Descriptor.MessageTypes[2]; } }
+    public string Id { get; set; } = "";
+    public string CustomerId { get; set; } = "";
+    public string ItemId { get; set; } = "";
+    public float ItemPrice { get; set; }
+    public float TQanp { get; set; }
+    public float Idiscount { get; set; }
+    public float DiscountAmount { get; set; }
+    public string TCntr { get; set; } = "";
+    public int TDile { get; set; }
+    public string TCdis { get; set; } = "";
+    public int TGnpr { get; set; }
+    public int Reference1 { get; set; }
+    public int Reference2 { get; set; }
+    public bool? IsEnabled { get; set; }
+    public string Notes { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? EffectiveStartDate { get; set; }
+    public string DocCode { get; set; }
+    public string CurrencyId { get; set; }
+}
+public sealed partial class CustomerItemPriceResDtoMessage : ProtoMessage<CustomerItemPriceResDtoMessage>
+{
+    public static pb::MessageParser<CustomerItemPriceResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerItemPriceV1DtoReflection.Descriptor.MessageTypes[3]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerItemPriceResponse? Data { get; set; }
+}
+public sealed partial class CustomerItemPricePageResDto : ProtoMessage<CustomerItemPricePageResDto>
+{
+    public static pb::MessageParser<CustomerItemPricePageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerItemPriceV1DtoReflection.Descriptor.MessageTypes[4]; } }
+    public pbc::RepeatedField<CustomerItemPriceResponse> Items { get; } = new pbc::RepeatedField<CustomerItemPriceResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class CustomerItemPricePageResDtoMessage : ProtoMessage<CustomerItemPricePageResDtoMessage>
+{
+    public static pb::MessageParser<CustomerItemPricePageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerItemPriceV1DtoReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerItemPricePageResDto? Data { get; set; }
+}
+public sealed partial class CustomerItemPriceListResDto : ProtoMessage<CustomerItemPriceListResDto>
+{
+    public static pb::MessageParser<CustomerItemPriceListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerItemPriceV1DtoReflection.Descriptor.MessageTypes[6]; } }
+    public pbc::RepeatedField<CustomerItemPriceResponse> Items { get; } = new pbc::RepeatedField<CustomerItemPriceResponse>();
+}
+public sealed partial class CustomerItemPriceListResDtoMessage : ProtoMessage<CustomerItemPriceListResDtoMessage>
+{
+    public static pb::MessageParser<CustomerItemPriceListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerItemPriceV1DtoReflection.Descriptor.MessageTypes[7]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerItemPriceListResDto? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

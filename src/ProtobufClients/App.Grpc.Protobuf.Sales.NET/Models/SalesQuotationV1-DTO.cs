@@ -231,6 +231,236 @@ namespace App.Grpc.Protobuf.Sales.v1.DTO {
     #endregion
 
   }
+#region Messages
+public sealed partial class CreateSalesQuotationRequest : ProtoMessage<CreateSalesQuotationRequest>
+{
+    public static pb::MessageParser<CreateSalesQuotationRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV1DtoReflection.Descriptor.MessageTypes[0]; } }
+    public string SeriesId { get; set; } = "";
+    public string Series { get; set; } = "";
+    public string OrderNo { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? EndOfDate { get; set; }
+    public string CustomerId { get; set; } = "";
+    public string CustomerPO { get; set; }
+    public string CustomerNo { get; set; }
+    public string CurrencyId { get; set; }
+    public string PaymentTermsId { get; set; } = "";
+    public string DeliveryTermsId { get; set; } = "";
+    public string Notes { get; set; }
+    public string Reference { get; set; }
+    public string StateId { get; set; } = "";
+    public string SalesRepresintativeId { get; set; }
+    public TransactionType TransactionType { get; set; }
+    public Status Status { get; set; }
+    public pbc::RepeatedField<EditSalesQuotationItemRequest> LstItems { get; } = new pbc::RepeatedField<EditSalesQuotationItemRequest>();
+    public bool? IsEnabled { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public bool? IsInclusiveTax { get; set; }
+    public float? DiscountPercent { get; set; }
+    public float? DiscountAmount { get; set; }
+    public float? TotalAmount { get; set; }
+}
+public sealed partial class UpdateSalesQuotationRequest : ProtoMessage<UpdateSalesQuotationRequest>
+{
+    public static pb::MessageParser<UpdateSalesQuotationRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV1DtoReflection.Descriptor.MessageTypes[1]; } }
+    public string Id { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? EndOfDate { get; set; }
+    public string CustomerId { get; set; }
+    public string CustomerPO { get; set; }
+    public string CurrencyId { get; set; }
+    public string PaymentTermsId { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public string Notes { get; set; }
+    public string CustomerNo { get; set; }
+    public string Reference { get; set; }
+    public string SalesRepresintativeId { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public pbc::RepeatedField<EditSalesQuotationItemRequest> LstItems { get; } = new pbc::RepeatedField<EditSalesQuotationItemRequest>();
+    public pbc::RepeatedField<DeletedIdRequest> DeletedItemsIds { get; } = new pbc::RepeatedField<DeletedIdRequest>();
+    public string SalesOrderId { get; set; }
+    public bool? IsInclusiveTax { get; set; }
+    public float? DiscountPercent { get; set; }
+    public float? DiscountAmount { get; set; }
+    public float? TotalAmount { get; set; }
+}
+public sealed partial class SalesQuotationResponse : ProtoMessage<SalesQuotationResponse>
+{
+    public static pb::MessageParser<SalesQuotationResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV1DtoReflection.Descriptor.MessageTypes[2]; } }
+    public string Id { get; set; } = "";
+    public string SeriesId { get; set; } = "";
+    public string Series { get; set; } = "";
+    public string OrderNo { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public string CustomerId { get; set; } = "";
+    public string CustomerPO { get; set; }
+    public string CurrencyId { get; set; }
+    public string PaymentTermsId { get; set; } = "";
+    public string DeliveryTermsId { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? EndOfDate { get; set; }
+    public string Notes { get; set; }
+    public string Reference { get; set; }
+    public string StateId { get; set; } = "";
+    public string SalesRepresintativeId { get; set; }
+    public TransactionType TransactionType { get; set; }
+    public Status Status { get; set; }
+    public bool? IsEnabled { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string CustomerNo { get; set; }
+    public pbc::RepeatedField<SalesQuotationItemResponse> LstItems { get; } = new pbc::RepeatedField<SalesQuotationItemResponse>();
+    public bool? IsConfirmed { get; set; }
+    public bool? IsApproved { get; set; }
+    public bool? IsRejected { get; set; }
+    public bool? IsDiscarded { get; set; }
+    public bool? SentToApprove { get; set; }
+    public string SalesOrderId { get; set; }
+    public string SalesOrderNo { get; set; }
+    public bool? IsInclusiveTax { get; set; }
+    public float? DiscountPercent { get; set; }
+    public float? DiscountAmount { get; set; }
+    public float? TotalAmount { get; set; }
+    public string DocCode { get; set; }
+    public string CorrelationalId { get; set; }
+    public string FullNo { get; set; } = "";
+}
+public sealed partial class SalesQuotationResDtoMessage : ProtoMessage<SalesQuotationResDtoMessage>
+{
+    public static pb::MessageParser<SalesQuotationResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV1DtoReflection.Descriptor.MessageTypes[3]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesQuotationResponse? Data { get; set; }
+}
+public sealed partial class SalesQuotationPageResDto : ProtoMessage<SalesQuotationPageResDto>
+{
+    public static pb::MessageParser<SalesQuotationPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV1DtoReflection.Descriptor.MessageTypes[4]; } }
+    public pbc::RepeatedField<SalesQuotationResponse> Items { get; } = new pbc::RepeatedField<SalesQuotationResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class SalesQuotationPageResDtoMessage : ProtoMessage<SalesQuotationPageResDtoMessage>
+{
+    public static pb::MessageParser<SalesQuotationPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV1DtoReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesQuotationPageResDto? Data { get; set; }
+}
+public sealed partial class SalesQuotationListResDto : ProtoMessage<SalesQuotationListResDto>
+{
+    public static pb::MessageParser<SalesQuotationListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV1DtoReflection.Descriptor.MessageTypes[6]; } }
+    public pbc::RepeatedField<SalesQuotationResponse> Items { get; } = new pbc::RepeatedField<SalesQuotationResponse>();
+}
+public sealed partial class SalesQuotationListResDtoMessage : ProtoMessage<SalesQuotationListResDtoMessage>
+{
+    public static pb::MessageParser<SalesQuotationListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV1DtoReflection.Descriptor.MessageTypes[7]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesQuotationListResDto? Data { get; set; }
+}
+public sealed partial class ChangeStateSalesQuotationRequest : ProtoMessage<ChangeStateSalesQuotationRequest>
+{
+    public static pb::MessageParser<ChangeStateSalesQuotationRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV1DtoReflection.Descriptor.MessageTypes[8]; } }
+    public string Id { get; set; } = "";
+    public string StateId { get; set; } = "";
+}
+public sealed partial class EditSalesQuotationItemRequest : ProtoMessage<EditSalesQuotationItemRequest>
+{
+    public static pb::MessageParser<EditSalesQuotationItemRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV1DtoReflection.Descriptor.MessageTypes[9]; } }
+    public string Id { get; set; }
+    public string SaleQuotationId { get; set; }
+    public int? LineNo { get; set; }
+    public string ItemId { get; set; }
+    public string UnitId { get; set; }
+    public string WarehouseId { get; set; }
+    public string LocationId { get; set; }
+    public string VatCodeId { get; set; }
+    public float? OrderQty { get; set; }
+    public string SecondUnitId { get; set; }
+    public float? ConversionUnit { get; set; }
+    public float? SecondConversionUnit { get; set; }
+    public float? Amount { get; set; }
+    public float? Price { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? PlannedDeliveryDate { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string Description { get; set; }
+}
+public sealed partial class SalesQuotationItemResponse : ProtoMessage<SalesQuotationItemResponse>
+{
+    public static pb::MessageParser<SalesQuotationItemResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV1DtoReflection.Descriptor.MessageTypes[10]; } }
+    public string Id { get; set; } = "";
+    public string SaleQuotationId { get; set; } = "";
+    public int? LineNo { get; set; }
+    public string ItemId { get; set; } = "";
+    public string UnitId { get; set; } = "";
+    public string WarehouseId { get; set; }
+    public string LocationId { get; set; }
+    public string VatCodeId { get; set; }
+    public float? OrderQty { get; set; }
+    public float? DeliveredAmount { get; set; }
+    public string SecondUnitId { get; set; }
+    public float? ConversionUnit { get; set; }
+    public float? SecondConversionUnit { get; set; }
+    public float? Amount { get; set; }
+    public float? Price { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? PlannedDeliveryDate { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public float? DeliveredQty { get; set; }
+    public string Description { get; set; }
+}
+public sealed partial class SalesQuotationItemResDtoMessage : ProtoMessage<SalesQuotationItemResDtoMessage>
+{
+    public static pb::MessageParser<SalesQuotationItemResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV1DtoReflection.Descriptor.MessageTypes[11]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesQuotationItemResponse? Data { get; set; }
+}
+public sealed partial class SalesQuotationItemsPageResDto : ProtoMessage<SalesQuotationItemsPageResDto>
+{
+    public static pb::MessageParser<SalesQuotationItemsPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV1DtoReflection.Descriptor.MessageTypes[12]; } }
+    public pbc::RepeatedField<SalesQuotationItemResponse> Items { get; } = new pbc::RepeatedField<SalesQuotationItemResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class SalesQuotationItemsPageResDtoMessage : ProtoMessage<SalesQuotationItemsPageResDtoMessage>
+{
+    public static pb::MessageParser<SalesQuotationItemsPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV1DtoReflection.Descriptor.MessageTypes[13]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesQuotationItemsPageResDto? Data { get; set; }
+}
+public sealed partial class SalesQuotationItemsListResDto : ProtoMessage<SalesQuotationItemsListResDto>
+{
+    public static pb::MessageParser<SalesQuotationItemsListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV1DtoReflection.Descriptor.MessageTypes[14]; } }
+    public pbc::RepeatedField<SalesQuotationItemResponse> Items { get; } = new pbc::RepeatedField<SalesQuotationItemResponse>();
+}
+public sealed partial class SalesQuotationItemsListResDtoMessage : ProtoMessage<SalesQuotationItemsListResDtoMessage>
+{
+    public static pb::MessageParser<SalesQuotationItemsListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesQuotationV1DtoReflection.Descriptor.MessageTypes[15]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesQuotationItemsListResDto? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

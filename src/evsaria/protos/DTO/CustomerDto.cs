@@ -2,6 +2,7 @@
 #region Designer generated code
 
 using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 namespace App.Grpc.Protobuf.Sales.v1.DTO {
 
@@ -322,6 +323,312 @@ namespace App.Grpc.Protobuf.Sales.v1.DTO {
     #endregion
 
   }
+#region Messages
+public sealed partial class CreateCustomerRequest : ProtoMessage<CreateCustomerRequest>
+{
+    public static pb::MessageParser<CreateCustomerRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerV1DtoReflection.Descriptor.MessageTypes[0]; } }
+    public string SalesTerritories { get; set; }
+    public string CustomerCode { get; set; } = "";
+    public string CustomerName { get; set; } = "";
+    public string SecondLangName { get; set; }
+    public string Address { get; set; }
+    public string SecondLangAddress { get; set; }
+    public string CountryId { get; set; } = "";
+    public string CityId { get; set; }
+    public string VatNo { get; set; }
+    public string VatCodeId { get; set; }
+    public string CommercialRegister { get; set; }
+    public string CurrencyId { get; set; } = "";
+    public string FinGroupId { get; set; }
+    public string Bank { get; set; }
+    public string SalesRepresintativeId { get; set; }
+    public float? CreditLimit { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public string PaymentTermsId { get; set; }
+    public bool? IsEnabled { get; set; }
+    public bool? EnablePortal { get; set; }
+    public bool? IsProject { get; set; }
+    public string Notes { get; set; }
+    public string LineOfBusiness { get; set; }
+    public string BusinessPartnerChannel { get; set; }
+    public string BusinessPartnerType { get; set; }
+    public string IndustryCodes { get; set; }
+    public pbc::RepeatedField<CreateCustomerContactRequest> CustomerContacts { get; } = new pbc::RepeatedField<CreateCustomerContactRequest>();
+    public pbc::RepeatedField<CreateCustomerPortalUserRequest> PortalUsers { get; } = new pbc::RepeatedField<CreateCustomerPortalUserRequest>();
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public bool IsCompany { get; set; }
+    public string PersonalId { get; set; }
+    public bool? InvoiceAfterDN { get; set; }
+    public int? RetentionPercent { get; set; }
+    public bool? HardCopyInvoice { get; set; }
+    public bool? SoftCopyInvoice { get; set; }
+    public string AddressId { get; set; }
+    public bool? AllowToChangePaymentTerms { get; set; }
+    public bool? AllowToChangeDeliveryTerms { get; set; }
+    public bool? AllowToChangeExchangeRate { get; set; }
+    public bool? AllowToChangeVatCode { get; set; }
+}
+public sealed partial class ImportCustomerRequest : ProtoMessage<ImportCustomerRequest>
+{
+    public static pb::MessageParser<ImportCustomerRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerV1DtoReflection.Descriptor.MessageTypes[1]; } }
+    public string SalesTerritories { get; set; }
+    public string CustomerCode { get; set; } = "";
+    public string CustomerName { get; set; } = "";
+    public string SecondLangName { get; set; }
+    public string Address { get; set; }
+    public string SecondLangAddress { get; set; }
+    public string CountryId { get; set; } = "";
+    public string CityId { get; set; }
+    public string VatNo { get; set; }
+    public string VatCodeId { get; set; }
+    public string CommercialRegister { get; set; }
+    public string CurrencyId { get; set; } = "";
+    public string FinGroupId { get; set; }
+    public string Bank { get; set; }
+    public string SalesRepresintativeId { get; set; }
+    public float? CreditLimit { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public string PaymentTermsId { get; set; }
+    public bool? IsEnabled { get; set; }
+    public bool? EnablePortal { get; set; }
+    public bool? IsProject { get; set; }
+    public string Notes { get; set; }
+    public string LineOfBusiness { get; set; }
+    public string BusinessPartnerChannel { get; set; }
+    public string BusinessPartnerType { get; set; }
+    public string IndustryCodes { get; set; }
+    public bool? IsCompany { get; set; }
+    public string Id { get; set; }
+    public string PersonalId { get; set; }
+    public bool? HardCopyInvoice { get; set; }
+    public bool? SoftCopyInvoice { get; set; }
+}
+public sealed partial class CustomerResponse : ProtoMessage<CustomerResponse>
+{
+    public static pb::MessageParser<CustomerResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerV1DtoReflection.Descriptor.MessageTypes[2]; } }
+    public string Id { get; set; } = "";
+    public string CustomerCode { get; set; } = "";
+    public string CustomerName { get; set; } = "";
+    public string SecondLangName { get; set; }
+    public string Address { get; set; }
+    public string SecondLangAddress { get; set; }
+    public string CountryId { get; set; } = "";
+    public string CityId { get; set; }
+    public string VatNo { get; set; }
+    public string VatCodeId { get; set; }
+    public string CommercialRegister { get; set; }
+    public string CurrencyId { get; set; } = "";
+    public string FinGroupId { get; set; }
+    public string Bank { get; set; }
+    public string SalesRepresintativeId { get; set; }
+    public float? CreditLimit { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public string PaymentTermsId { get; set; }
+    public bool? IsEnabled { get; set; }
+    public bool? EnablePortal { get; set; }
+    public bool? IsProject { get; set; }
+    public string Notes { get; set; }
+    public string LineOfBusiness { get; set; }
+    public string BusinessPartnerChannel { get; set; }
+    public string BusinessPartnerType { get; set; }
+    public string IndustryCodes { get; set; }
+    public string SalesTerritories { get; set; }
+    public pbc::RepeatedField<CustomerContactResponse> Contacts { get; } = new pbc::RepeatedField<CustomerContactResponse>();
+    public pbc::RepeatedField<CustomerPortalUserResponse> PortalUsers { get; } = new pbc::RepeatedField<CustomerPortalUserResponse>();
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public bool IsCompany { get; set; }
+    public string PersonalId { get; set; }
+    public bool? InvoiceAfterDN { get; set; }
+    public int? RetentionPercent { get; set; }
+    public bool? HardCopyInvoice { get; set; }
+    public bool? SoftCopyInvoice { get; set; }
+    public string DocCode { get; set; }
+    public bool? IsDeleted { get; set; }
+    public string CreatedBy { get; set; }
+    public string CreatedAt { get; set; }
+    public bool? Synced { get; set; }
+    public string FinGroupCode { get; set; }
+    public string AddressId { get; set; }
+    public bool? AllowToChangePaymentTerms { get; set; }
+    public bool? AllowToChangeDeliveryTerms { get; set; }
+    public bool? AllowToChangeExchangeRate { get; set; }
+    public bool? AllowToChangeVatCode { get; set; }
+    public bool? HasPendingFieldChangeRequest { get; set; }
+    public string PendingFieldChangeRequestId { get; set; }
+    public float? PendingCreditLimit { get; set; }
+    public string PendingPaymentTermsId { get; set; }
+    public string PendingApprovalInstanceId { get; set; }
+}
+public sealed partial class UpdateCustomerRequest : ProtoMessage<UpdateCustomerRequest>
+{
+    public static pb::MessageParser<UpdateCustomerRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerV1DtoReflection.Descriptor.MessageTypes[3]; } }
+    public string Id { get; set; } = "";
+    public string CustomerCode { get; set; }
+    public string CustomerName { get; set; }
+    public string SecondLangName { get; set; }
+    public string Address { get; set; }
+    public string SecondLangAddress { get; set; }
+    public string CountryId { get; set; }
+    public string CityId { get; set; }
+    public string VatNo { get; set; }
+    public string VatCodeId { get; set; }
+    public string CommercialRegister { get; set; }
+    public string CurrencyId { get; set; }
+    public string FinGroupId { get; set; }
+    public string Bank { get; set; }
+    public string SalesRepresintativeId { get; set; }
+    public float? CreditLimit { get; set; }
+    public string DeliveryTermsId { get; set; }
+    public string PaymentTermsId { get; set; }
+    public bool? IsEnabled { get; set; }
+    public bool? EnablePortal { get; set; }
+    public bool? IsProject { get; set; }
+    public string Notes { get; set; }
+    public string LineOfBusiness { get; set; }
+    public string BusinessPartnerChannel { get; set; }
+    public string BusinessPartnerType { get; set; }
+    public string IndustryCodes { get; set; }
+    public string SalesTerritories { get; set; }
+    public pbc::RepeatedField<UpdateCustomerContactRequest> Contacts { get; } = new pbc::RepeatedField<UpdateCustomerContactRequest>();
+    public pbc::RepeatedField<DeleteIdRequest> DeletedContactIds { get; } = new pbc::RepeatedField<DeleteIdRequest>();
+    public pbc::RepeatedField<UpdateCustomerPortalUserRequest> PortalUsers { get; } = new pbc::RepeatedField<UpdateCustomerPortalUserRequest>();
+    public pbc::RepeatedField<DeleteIdRequest> DeletedPortalUserIds { get; } = new pbc::RepeatedField<DeleteIdRequest>();
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public bool? IsCompany { get; set; }
+    public string PersonalId { get; set; }
+    public bool? InvoiceAfterDN { get; set; }
+    public int? RetentionPercent { get; set; }
+    public bool? HardCopyInvoice { get; set; }
+    public bool? SoftCopyInvoice { get; set; }
+    public string AddressId { get; set; }
+    public bool? AllowToChangePaymentTerms { get; set; }
+    public bool? AllowToChangeDeliveryTerms { get; set; }
+    public bool? AllowToChangeExchangeRate { get; set; }
+    public bool? AllowToChangeVatCode { get; set; }
+    public pbc::RepeatedField<string> Attachments { get; } = new pbc::RepeatedField<string>();
+}
+public sealed partial class DeleteIdRequest : ProtoMessage<DeleteIdRequest>
+{
+    public static pb::MessageParser<DeleteIdRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerV1DtoReflection.Descriptor.MessageTypes[4]; } }
+    public string Id { get; set; } = "";
+}
+public sealed partial class CustomerResDtoMessage : ProtoMessage<CustomerResDtoMessage>
+{
+    public static pb::MessageParser<CustomerResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerV1DtoReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerResponse? Data { get; set; }
+}
+public sealed partial class CustomerPageResDto : ProtoMessage<CustomerPageResDto>
+{
+    public static pb::MessageParser<CustomerPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerV1DtoReflection.Descriptor.MessageTypes[6]; } }
+    public pbc::RepeatedField<CustomerResponse> Items { get; } = new pbc::RepeatedField<CustomerResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class CustomerPageResDtoMessage : ProtoMessage<CustomerPageResDtoMessage>
+{
+    public static pb::MessageParser<CustomerPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerV1DtoReflection.Descriptor.MessageTypes[7]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerPageResDto? Data { get; set; }
+}
+public sealed partial class CustomerListResDto : ProtoMessage<CustomerListResDto>
+{
+    public static pb::MessageParser<CustomerListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerV1DtoReflection.Descriptor.MessageTypes[8]; } }
+    public pbc::RepeatedField<CustomerResponse> Items { get; } = new pbc::RepeatedField<CustomerResponse>();
+}
+public sealed partial class CustomerListResDtoMessage : ProtoMessage<CustomerListResDtoMessage>
+{
+    public static pb::MessageParser<CustomerListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerV1DtoReflection.Descriptor.MessageTypes[9]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerListResDto? Data { get; set; }
+}
+public sealed partial class UpdateCustomerSyncReq : ProtoMessage<UpdateCustomerSyncReq>
+{
+    public static pb::MessageParser<UpdateCustomerSyncReq> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerV1DtoReflection.Descriptor.MessageTypes[10]; } }
+    public pbc::RepeatedField<string> Ids { get; } = new pbc::RepeatedField<string>();
+    public bool? Synced { get; set; }
+}
+public sealed partial class GetCustomerCreditExposureReqDto : ProtoMessage<GetCustomerCreditExposureReqDto>
+{
+    public static pb::MessageParser<GetCustomerCreditExposureReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerV1DtoReflection.Descriptor.MessageTypes[11]; } }
+    public string CustomerId { get; set; }
+    public string Currency { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? AsOf { get; set; }
+    public pbc::MapField<string, string> Context { get; } = new pbc::MapField<string, string>();
+}
+public sealed partial class CustomerCreditExposureOrderDto : ProtoMessage<CustomerCreditExposureOrderDto>
+{
+    public static pb::MessageParser<CustomerCreditExposureOrderDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerV1DtoReflection.Descriptor.MessageTypes[12]; } }
+    public string OrderId { get; set; }
+    public string SalesOrderNo { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public double? TotalQty { get; set; }
+    public double? DeliveredQty { get; set; }
+    public double? RemainingQty { get; set; }
+    public string CurrencyId { get; set; }
+    public string CurrencyCode { get; set; }
+    public double? Amount { get; set; }
+    public string Status { get; set; }
+}
+public sealed partial class CustomerCreditExposureResDto : ProtoMessage<CustomerCreditExposureResDto>
+{
+    public static pb::MessageParser<CustomerCreditExposureResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerV1DtoReflection.Descriptor.MessageTypes[13]; } }
+    public string CustomerId { get; set; }
+    public string CustomerCode { get; set; }
+    public string CustomerName { get; set; }
+    public string CustomerClass { get; set; }
+    public string CurrencyId { get; set; }
+    public string FinGroupId { get; set; }
+    public string FinGroupCode { get; set; }
+    public string FinGroupName { get; set; }
+    public string SalesRepresintativeId { get; set; }
+    public string PaymentTermsId { get; set; }
+    public string PaymentTermsCode { get; set; }
+    public string PaymentTermsName { get; set; }
+    public double? CreditLimit { get; set; }
+    public double? ReceivableBalance { get; set; }
+    public double? ApprovedNotInvoicedAmount { get; set; }
+    public double? TotalExposure { get; set; }
+    public double? AvailableCredit { get; set; }
+    public bool? HasCreditLimit { get; set; }
+    public bool? IsOverLimit { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? AsOf { get; set; }
+    public int? OpenOrderCount { get; set; }
+    public int? SkippedOrderCount { get; set; }
+    public bool? FinancialBalanceAvailable { get; set; }
+    public string FinancialBalanceError { get; set; }
+    public pbc::RepeatedField<CustomerCreditExposureOrderDto> Orders { get; } = new pbc::RepeatedField<CustomerCreditExposureOrderDto>();
+}
+public sealed partial class CustomerCreditExposureResDtoMessage : ProtoMessage<CustomerCreditExposureResDtoMessage>
+{
+    public static pb::MessageParser<CustomerCreditExposureResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerV1DtoReflection.Descriptor.MessageTypes[14]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerCreditExposureResDto? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

@@ -152,21 +152,163 @@ namespace App.Grpc.Protobuf.EvsaRia.v1.DTO {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.TimestampReflection.Descriptor, global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandforecastenumV1Reflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.AddDemandForecastAnnualReqDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.AddDemandForecastAnnualReqDto.Parser, new[]{ "CustomerId", "CustomerCode", "RepresentativeId", "RepresentativeCode", "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "Sequence", "ForecastMethod", "Status", "QtyP1", "QtyP2", "QtyP3", "QtyP4", "QtyP5", "QtyP6", "QtyP7", "QtyP8", "QtyP9", "QtyP10", "QtyP11", "QtyP12", "Year", "TotalQuantity", "Price", "TotalAmount", "IsAddSalesRep", "SubmittedAt", "IsSubmitted" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.UpdateDemandForecastAnnualReqDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.UpdateDemandForecastAnnualReqDto.Parser, new[]{ "Id", "CustomerId", "CustomerCode", "RepresentativeId", "RepresentativeCode", "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "Sequence", "ForecastMethod", "Status", "QtyP1", "QtyP2", "QtyP3", "QtyP4", "QtyP5", "QtyP6", "QtyP7", "QtyP8", "QtyP9", "QtyP10", "QtyP11", "QtyP12", "Year", "TotalQuantity", "Price", "TotalAmount", "IsAddSalesRep", "SubmittedAt", "IsSubmitted" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualListRes), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualListRes.Parser, new[]{ "Items" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualRes), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualRes.Parser, new[]{ "Id", "CustomerId", "CustomerCode", "RepresentativeId", "RepresentativeCode", "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "Sequence", "ForecastMethod", "Status", "QtyP1", "QtyP2", "QtyP3", "QtyP4", "QtyP5", "QtyP6", "QtyP7", "QtyP8", "QtyP9", "QtyP10", "QtyP11", "QtyP12", "Year", "TotalQuantity", "Price", "TotalAmount", "IsAddSalesRep", "SubmittedAt", "IsSubmitted", "ItemCustomerLookupId", "CanUpdate", "CanSubmit", "CreatedAt" }, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.AddDemandForecastAnnualReqDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.AddDemandForecastAnnualReqDto.Parser, new[]{ "CustomerId", "CustomerCode", "RepresentativeId", "RepresentativeCode", "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "Sequence", "ForecastMethod", "Status", "QtyP1", "QtyP2", "QtyP3", "QtyP4", "QtyP5", "QtyP6", "QtyP7", "QtyP8", "QtyP9", "QtyP10", "QtyP11", "QtyP12", "Year", "TotalQuantity", "Price", "TotalAmount", "IsAddSalesRep", "SubmittedAt", "IsSubmitted" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.UpdateDemandForecastAnnualReqDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.UpdateDemandForecastAnnualReqDto.Parser, new[]{ "Id", "CustomerId", "CustomerCode", "RepresentativeId", "RepresentativeCode", "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "Sequence", "ForecastMethod", "Status", "QtyP1", "QtyP2", "QtyP3", "QtyP4", "QtyP5", "QtyP6", "QtyP7", "QtyP8", "QtyP9", "QtyP10", "QtyP11", "QtyP12", "Year", "TotalQuantity", "Price", "TotalAmount", "IsAddSalesRep", "SubmittedAt", "IsSubmitted" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualListRes), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualListRes.Parser, new[]{ "Items" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualRes), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualRes.Parser, new[]{ "Id", "CustomerId", "CustomerCode", "RepresentativeId", "RepresentativeCode", "ItemId", "ItemCode", "ItemDesc", "UnitId", "UnitCode", "CustomerItemMappingId", "CustomerItemCode", "CustomerItemDesc", "Sequence", "ForecastMethod", "Status", "QtyP1", "QtyP2", "QtyP3", "QtyP4", "QtyP5", "QtyP6", "QtyP7", "QtyP8", "QtyP9", "QtyP10", "QtyP11", "QtyP12", "Year", "TotalQuantity", "Price", "TotalAmount", "IsAddSalesRep", "SubmittedAt", "IsSubmitted", "ItemCustomerLookupId", "CanUpdate", "CanSubmit", "CreatedAt" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualResMessage), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualListResMessage), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualListResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualPageRes), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualPageRes.Parser, new[]{ "Items", "PageInfo" }, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualPageRes), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualPageRes.Parser, new[]{ "Items", "PageInfo" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualPageResMessage), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.DemandForecastAnnualPageResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkSubmittedDemandForecastAnnualResDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkSubmittedDemandForecastAnnualResDto.Parser, new[]{ "SubmittedCount", "SkippedCount" }, null, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkSubmittedDemandForecastAnnualResDto), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkSubmittedDemandForecastAnnualResDto.Parser, new[]{ "SubmittedCount", "SkippedCount" }, null, null, null, null),
             new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkSubmittedDemandForecastAnnualResMessage), global::App.Grpc.Protobuf.EvsaRia.v1.DTO.BulkSubmittedDemandForecastAnnualResMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, })
           }));
     }
     #endregion
 
   }
+#region Messages
+public sealed partial class AddDemandForecastAnnualReqDto : ProtoMessage<AddDemandForecastAnnualReqDto>
+{
+    public static pb::MessageParser<AddDemandForecastAnnualReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastannualV1DtosReflection.Descriptor.MessageTypes[0]; } }
+    public string CustomerId { get; set; } = "";
+    public string CustomerCode { get; set; } = "";
+    public string RepresentativeId { get; set; }
+    public string RepresentativeCode { get; set; }
+    public string ItemId { get; set; } = "";
+    public string ItemCode { get; set; } = "";
+    public string ItemDesc { get; set; } = "";
+    public string UnitId { get; set; } = "";
+    public string UnitCode { get; set; } = "";
+    public string CustomerItemMappingId { get; set; }
+    public string CustomerItemCode { get; set; }
+    public string CustomerItemDesc { get; set; }
+    public long Sequence { get; set; }
+    public DemandForecastMethodEnum ForecastMethod { get; set; }
+    public DemandForecastStatusEnum Status { get; set; }
+    public double QtyP1 { get; set; }
+    public double QtyP2 { get; set; }
+    public double QtyP3 { get; set; }
+    public double QtyP4 { get; set; }
+    public double QtyP5 { get; set; }
+    public double QtyP6 { get; set; }
+    public double QtyP7 { get; set; }
+    public double QtyP8 { get; set; }
+    public double QtyP9 { get; set; }
+    public double QtyP10 { get; set; }
+    public double QtyP11 { get; set; }
+    public double QtyP12 { get; set; }
+    public string Year { get; set; } = "";
+    public double TotalQuantity { get; set; }
+    public double? Price { get; set; }
+    public double? TotalAmount { get; set; }
+    public bool IsAddSalesRep { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SubmittedAt { get; set; }
+    public bool IsSubmitted { get; set; }
+}
+public sealed partial class DemandForecastAnnualListRes : ProtoMessage<DemandForecastAnnualListRes>
+{
+    public static pb::MessageParser<DemandForecastAnnualListRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastannualV1DtosReflection.Descriptor.MessageTypes[2]; } }
+    public pbc::RepeatedField<DemandForecastAnnualRes> Items { get; } = new pbc::RepeatedField<DemandForecastAnnualRes>();
+}
+public sealed partial class DemandForecastAnnualRes : ProtoMessage<DemandForecastAnnualRes>
+{
+    public static pb::MessageParser<DemandForecastAnnualRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastannualV1DtosReflection.Descriptor.MessageTypes[3]; } }
+    public string Id { get; set; } = "";
+    public string CustomerId { get; set; } = "";
+    public string CustomerCode { get; set; } = "";
+    public string RepresentativeId { get; set; }
+    public string RepresentativeCode { get; set; }
+    public string ItemId { get; set; } = "";
+    public string ItemCode { get; set; } = "";
+    public string ItemDesc { get; set; } = "";
+    public string UnitId { get; set; } = "";
+    public string UnitCode { get; set; } = "";
+    public string CustomerItemMappingId { get; set; }
+    public string CustomerItemCode { get; set; }
+    public string CustomerItemDesc { get; set; }
+    public long Sequence { get; set; }
+    public DemandForecastMethodEnum ForecastMethod { get; set; }
+    public DemandForecastStatusEnum Status { get; set; }
+    public double QtyP1 { get; set; }
+    public double QtyP2 { get; set; }
+    public double QtyP3 { get; set; }
+    public double QtyP4 { get; set; }
+    public double QtyP5 { get; set; }
+    public double QtyP6 { get; set; }
+    public double QtyP7 { get; set; }
+    public double QtyP8 { get; set; }
+    public double QtyP9 { get; set; }
+    public double QtyP10 { get; set; }
+    public double QtyP11 { get; set; }
+    public double QtyP12 { get; set; }
+    public string Year { get; set; } = "";
+    public double TotalQuantity { get; set; }
+    public double? Price { get; set; }
+    public double? TotalAmount { get; set; }
+    public bool IsAddSalesRep { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SubmittedAt { get; set; }
+    public bool IsSubmitted { get; set; }
+    public string ItemCustomerLookupId { get; set; }
+    public bool CanUpdate { get; set; }
+    public bool CanSubmit { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? CreatedAt { get; set; }
+}
+public sealed partial class DemandForecastAnnualResMessage : ProtoMessage<DemandForecastAnnualResMessage>
+{
+    public static pb::MessageParser<DemandForecastAnnualResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastannualV1DtosReflection.Descriptor.MessageTypes[4]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DemandForecastAnnualRes? Data { get; set; }
+}
+public sealed partial class DemandForecastAnnualListResMessage : ProtoMessage<DemandForecastAnnualListResMessage>
+{
+    public static pb::MessageParser<DemandForecastAnnualListResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastannualV1DtosReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DemandForecastAnnualListRes? Data { get; set; }
+}
+public sealed partial class DemandForecastAnnualPageRes : ProtoMessage<DemandForecastAnnualPageRes>
+{
+    public static pb::MessageParser<DemandForecastAnnualPageRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastannualV1DtosReflection.Descriptor.MessageTypes[6]; } }
+    public pbc::RepeatedField<DemandForecastAnnualRes> Items { get; } = new pbc::RepeatedField<DemandForecastAnnualRes>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class DemandForecastAnnualPageResMessage : ProtoMessage<DemandForecastAnnualPageResMessage>
+{
+    public static pb::MessageParser<DemandForecastAnnualPageResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastannualV1DtosReflection.Descriptor.MessageTypes[7]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DemandForecastAnnualPageRes? Data { get; set; }
+}
+public sealed partial class BulkSubmittedDemandForecastAnnualResDto : ProtoMessage<BulkSubmittedDemandForecastAnnualResDto>
+{
+    public static pb::MessageParser<BulkSubmittedDemandForecastAnnualResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastannualV1DtosReflection.Descriptor.MessageTypes[8]; } }
+    public int SubmittedCount { get; set; }
+    public int SkippedCount { get; set; }
+}
+public sealed partial class BulkSubmittedDemandForecastAnnualResMessage : ProtoMessage<BulkSubmittedDemandForecastAnnualResMessage>
+{
+    public static pb::MessageParser<BulkSubmittedDemandForecastAnnualResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return DemandforecastannualV1DtosReflection.Descriptor.MessageTypes[9]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public BulkSubmittedDemandForecastAnnualResDto? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

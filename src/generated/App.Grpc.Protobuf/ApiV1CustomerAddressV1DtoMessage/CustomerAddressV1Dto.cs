@@ -115,20 +115,117 @@ namespace App.Grpc.Protobuf.Sales.v1.DTO {
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { global::Google.Protobuf.WellKnownTypes.WrappersReflection.Descriptor, global::App.Grpc.Protobuf.Common.v1.DTO.CommonDtosReflection.Descriptor, },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.CreateCustomerAddressRequest), global::App.Grpc.Protobuf.Sales.v1.DTO.CreateCustomerAddressRequest.Parser, new[]{ "CustomerId", "AddressCode", "AddressDescription", "Address", "SecondLangAddress", "CountryId", "CityId", "PostalCode", "District", "StreetName", "BuildingNo", "PlotId", "IsEnabled", "Notes", "CustomFields", "Longitude", "Latitude" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.UpdateCustomerAddressRequest), global::App.Grpc.Protobuf.Sales.v1.DTO.UpdateCustomerAddressRequest.Parser, new[]{ "Id", "CustomerId", "AddressCode", "AddressDescription", "Address", "SecondLangAddress", "CountryId", "CityId", "PostalCode", "District", "StreetName", "BuildingNo", "PlotId", "IsEnabled", "Notes", "CustomFields", "Longitude", "Latitude" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressResponse), global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressResponse.Parser, new[]{ "Id", "CustomerId", "AddressCode", "AddressDescription", "Address", "SecondLangAddress", "CountryId", "CityId", "PostalCode", "District", "StreetName", "BuildingNo", "PlotId", "IsEnabled", "Notes", "CustomFields", "Longitude", "Latitude", "DocCode" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressResDtoMessage), global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressResDtoMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressPageResDto), global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressPageResDto.Parser, new[]{ "Items", "PageInfo" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressPageResDtoMessage), global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressPageResDtoMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressListResDto), global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressListResDto.Parser, new[]{ "Items" }, null, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressListResDtoMessage), global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressListResDtoMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.UpdateCustomerAddressSyncReq), global::App.Grpc.Protobuf.Sales.v1.DTO.UpdateCustomerAddressSyncReq.Parser, new[]{ "Id", "Synced" }, null, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.CreateCustomerAddressRequest), global::App.Grpc.Protobuf.Sales.v1.DTO.CreateCustomerAddressRequest.Parser, new[]{ "CustomerId", "AddressCode", "AddressDescription", "Address", "SecondLangAddress", "CountryId", "CityId", "PostalCode", "District", "StreetName", "BuildingNo", "PlotId", "IsEnabled", "Notes", "CustomFields", "Longitude", "Latitude" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.UpdateCustomerAddressRequest), global::App.Grpc.Protobuf.Sales.v1.DTO.UpdateCustomerAddressRequest.Parser, new[]{ "Id", "CustomerId", "AddressCode", "AddressDescription", "Address", "SecondLangAddress", "CountryId", "CityId", "PostalCode", "District", "StreetName", "BuildingNo", "PlotId", "IsEnabled", "Notes", "CustomFields", "Longitude", "Latitude" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressResponse), global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressResponse.Parser, new[]{ "Id", "CustomerId", "AddressCode", "AddressDescription", "Address", "SecondLangAddress", "CountryId", "CityId", "PostalCode", "District", "StreetName", "BuildingNo", "PlotId", "IsEnabled", "Notes", "CustomFields", "Longitude", "Latitude", "DocCode" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressResDtoMessage), global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressResDtoMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressPageResDto), global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressPageResDto.Parser, new[]{ "Items", "PageInfo" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressPageResDtoMessage), global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressPageResDtoMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressListResDto), global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressListResDto.Parser, new[]{ "Items" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressListResDtoMessage), global::App.Grpc.Protobuf.Sales.v1.DTO.CustomerAddressListResDtoMessage.Parser, new[]{ "Status", "Title", "Errors", "Data" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, }),
+            new pbr::GeneratedClrTypeInfo(typeof(global::App.Grpc.Protobuf.Sales.v1.DTO.UpdateCustomerAddressSyncReq), global::App.Grpc.Protobuf.Sales.v1.DTO.UpdateCustomerAddressSyncReq.Parser, new[]{ "Id", "Synced" }, null, null, null, null)
           }));
     }
     #endregion
 
   }
+
+#region Messages
+public sealed partial class UpdateCustomerAddressRequest : ProtoMessage<UpdateCustomerAddressRequest>
+{
+    public static pb::MessageParser<UpdateCustomerAddressRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerAddressV1DtoReflection.Descriptor.MessageTypes[1]; } }
+    public string Id { get; set; } = "";
+    public string CustomerId { get; set; }
+    public string AddressCode { get; set; }
+    public string AddressDescription { get; set; }
+    public string Address { get; set; }
+    public string SecondLangAddress { get; set; }
+    public string CountryId { get; set; }
+    public string CityId { get; set; }
+    public string PostalCode { get; set; }
+    public string District { get; set; }
+    public string StreetName { get; set; }
+    public string BuildingNo { get; set; }
+    public string PlotId { get; set; }
+    public bool? IsEnabled { get; set; }
+    public string Notes { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public float? Longitude { get; set; }
+    public float? Latitude { get; set; }
+}
+public sealed partial class CustomerAddressResponse : ProtoMessage<CustomerAddressResponse>
+{
+    public static pb::MessageParser<CustomerAddressResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerAddressV1DtoReflection.Descriptor.MessageTypes[2]; } }
+    public string Id { get; set; } = "";
+    public string CustomerId { get; set; } = "";
+    public string AddressCode { get; set; } = "";
+    public string AddressDescription { get; set; } = "";
+    public string Address { get; set; }
+    public string SecondLangAddress { get; set; }
+    public string CountryId { get; set; }
+    public string CityId { get; set; }
+    public string PostalCode { get; set; }
+    public string District { get; set; }
+    public string StreetName { get; set; }
+    public string BuildingNo { get; set; }
+    public string PlotId { get; set; }
+    public bool? IsEnabled { get; set; }
+    public string Notes { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public float? Longitude { get; set; }
+    public float? Latitude { get; set; }
+    public string DocCode { get; set; }
+}
+public sealed partial class CustomerAddressResDtoMessage : ProtoMessage<CustomerAddressResDtoMessage>
+{
+    public static pb::MessageParser<CustomerAddressResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerAddressV1DtoReflection.Descriptor.MessageTypes[3]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerAddressResponse? Data { get; set; }
+}
+public sealed partial class CustomerAddressPageResDto : ProtoMessage<CustomerAddressPageResDto>
+{
+    public static pb::MessageParser<CustomerAddressPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerAddressV1DtoReflection.Descriptor.MessageTypes[4]; } }
+    public pbc::RepeatedField<CustomerAddressResponse> Items { get; } = new pbc::RepeatedField<CustomerAddressResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class CustomerAddressPageResDtoMessage : ProtoMessage<CustomerAddressPageResDtoMessage>
+{
+    public static pb::MessageParser<CustomerAddressPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerAddressV1DtoReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerAddressPageResDto? Data { get; set; }
+}
+public sealed partial class CustomerAddressListResDto : ProtoMessage<CustomerAddressListResDto>
+{
+    public static pb::MessageParser<CustomerAddressListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerAddressV1DtoReflection.Descriptor.MessageTypes[6]; } }
+    public pbc::RepeatedField<CustomerAddressResponse> Items { get; } = new pbc::RepeatedField<CustomerAddressResponse>();
+}
+public sealed partial class CustomerAddressListResDtoMessage : ProtoMessage<CustomerAddressListResDtoMessage>
+{
+    public static pb::MessageParser<CustomerAddressListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerAddressV1DtoReflection.Descriptor.MessageTypes[7]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerAddressListResDto? Data { get; set; }
+}
+public sealed partial class UpdateCustomerAddressSyncReq : ProtoMessage<UpdateCustomerAddressSyncReq>
+{
+    public static pb::MessageParser<UpdateCustomerAddressSyncReq> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerAddressV1DtoReflection.Descriptor.MessageTypes[8]; } }
+    public pbc::RepeatedField<string> Id { get; } = new pbc::RepeatedField<string>();
+    public bool? Synced { get; set; }
+}
+#endregion
 
 }
 

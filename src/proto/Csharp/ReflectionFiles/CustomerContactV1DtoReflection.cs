@@ -2,6 +2,7 @@
 #region Designer generated code
 
 using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.Sales.v1.DTO {
@@ -110,6 +111,104 @@ namespace App.Grpc.Protobuf.Sales.v1.DTO {
     #endregion
 
   }
+#region Messages
+public sealed partial class CreateCustomerContactRequest : ProtoMessage<CreateCustomerContactRequest>
+{
+    public static pb::MessageParser<CreateCustomerContactRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerContactV1DtoReflection.Descriptor.MessageTypes[0]; } }
+    public string CustomerId { get; set; }
+    public string NickName { get; set; }
+    public string FirstName { get; set; }
+    public string LastName { get; set; }
+    public string Email { get; set; }
+    public string WorkNumber { get; set; }
+    public string MobileNumber { get; set; }
+    public bool? IsEnabled { get; set; }
+    public string Notes { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+}
+public sealed partial class CustomerContactResponse : ProtoMessage<CustomerContactResponse>
+{
+    public static pb::MessageParser<CustomerContactResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerContactV1DtoReflection.Descriptor.MessageTypes[1]; } }
+    public string Id { get; set; } = "";
+    public string CustomerId { get; set; } = "";
+    public string NickName { get; set; }
+    public string FirstName { get; set; }
+    public string LastName { get; set; }
+    public string Email { get; set; }
+    public string WorkNumber { get; set; }
+    public string MobileNumber { get; set; }
+    public bool? IsEnabled { get; set; }
+    public string Notes { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string DocCode { get; set; }
+}
+public sealed partial class UpdateCustomerContactRequest : ProtoMessage<UpdateCustomerContactRequest>
+{
+    public static pb::MessageParser<UpdateCustomerContactRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerContactV1DtoReflection.Descriptor.MessageTypes[2]; } }
+    public string Id { get; set; }
+    public string CustomerId { get; set; }
+    public string NickName { get; set; }
+    public string FirstName { get; set; }
+    public string LastName { get; set; }
+    public string Email { get; set; }
+    public string WorkNumber { get; set; }
+    public string MobileNumber { get; set; }
+    public bool? IsEnabled { get; set; }
+    public string Notes { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+}
+public sealed partial class CustomerContactResDtoMessage : ProtoMessage<CustomerContactResDtoMessage>
+{
+    public static pb::MessageParser<CustomerContactResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerContactV1DtoReflection.Descriptor.MessageTypes[3]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerContactResponse? Data { get; set; }
+}
+public sealed partial class CustomerContactPageResDto : ProtoMessage<CustomerContactPageResDto>
+{
+    public static pb::MessageParser<CustomerContactPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerContactV1DtoReflection.Descriptor.MessageTypes[4]; } }
+    public pbc::RepeatedField<CustomerContactResponse> Items { get; } = new pbc::RepeatedField<CustomerContactResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class CustomerContactPageResDtoMessage : ProtoMessage<CustomerContactPageResDtoMessage>
+{
+    public static pb::MessageParser<CustomerContactPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerContactV1DtoReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerContactPageResDto? Data { get; set; }
+}
+public sealed partial class CustomerContactListResDto : ProtoMessage<CustomerContactListResDto>
+{
+    public static pb::MessageParser<CustomerContactListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerContactV1DtoReflection.Descriptor.MessageTypes[6]; } }
+    public pbc::RepeatedField<CustomerContactResponse> Items { get; } = new pbc::RepeatedField<CustomerContactResponse>();
+}
+public sealed partial class CustomerContactListResDtoMessage : ProtoMessage<CustomerContactListResDtoMessage>
+{
+    public static pb::MessageParser<CustomerContactListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerContactV1DtoReflection.Descriptor.MessageTypes[7]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerContactListResDto? Data { get; set; }
+}
+public sealed partial class UpdateCustomerContactSyncReq : ProtoMessage<UpdateCustomerContactSyncReq>
+{
+    public static pb::MessageParser<UpdateCustomerContactSyncReq> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomerContactV1DtoReflection.Descriptor.MessageTypes[8]; } }
+    public pbc::RepeatedField<string> Id { get; } = new pbc::RepeatedField<string>();
+    public bool? Synced { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

@@ -197,6 +197,245 @@ namespace App.Grpc.Protobuf.Sales.v1.DTO {
     #endregion
 
   }
+#region Messages
+public sealed partial class SalesRepresentativeDashboardRequest : ProtoMessage<SalesRepresentativeDashboardRequest>
+{
+    public static pb::MessageParser<SalesRepresentativeDashboardRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[0]; } }
+    public string RepresentativeId { get; set; }
+    public string Period { get; set; }
+    public string CustomerId { get; set; }
+    public int PageIndex { get; set; }
+    public int PageSize { get; set; }
+    public int TopCount { get; set; }
+    public bool? IncludeCustomers { get; set; }
+    public bool? IncludeActivities { get; set; }
+    public bool? IncludeAlerts { get; set; }
+    public string Search { get; set; }
+    public pbc::RepeatedField<string> ScopedCustomerIds { get; } = new pbc::RepeatedField<string>();
+    public bool? IncludeCustomerQuotations { get; set; }
+    public int CustomerQuotationsPageIndex { get; set; }
+    public int CustomerQuotationsPageSize { get; set; }
+}
+public sealed partial class SalesRepresentativeInfoResponse : ProtoMessage<SalesRepresentativeInfoResponse>
+{
+    public static pb::MessageParser<SalesRepresentativeInfoResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[1]; } }
+    public string Id { get; set; }
+    public string Name { get; set; }
+    public string EmpCode { get; set; }
+    public string RepresentativeCode { get; set; }
+}
+public sealed partial class SalesRepresentativeDashboardSummaryResponse : ProtoMessage<SalesRepresentativeDashboardSummaryResponse>
+{
+    public static pb::MessageParser<SalesRepresentativeDashboardSummaryResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[2]; } }
+    public int TotalCustomers { get; set; }
+    public int ActiveCustomers { get; set; }
+    public int OpenOrders { get; set; }
+    public int ClosedOrders { get; set; }
+    public int OpenQuotations { get; set; }
+    public int AcceptedQuotations { get; set; }
+    public int RejectedQuotations { get; set; }
+    public int OpenComplaints { get; set; }
+    public int OverdueComplaints { get; set; }
+    public double RevenueUnderManagement { get; set; }
+    public double AverageOrderValue { get; set; }
+    public double ActivityRate { get; set; }
+    public int PendingCustomerQuotations { get; set; }
+    public int WaitingSalesResponseQuotations { get; set; }
+    public int WaitingCustomerDecisionQuotations { get; set; }
+    public int DelayedQuotations { get; set; }
+}
+public sealed partial class SalesRepresentativeCustomerOverviewResponse : ProtoMessage<SalesRepresentativeCustomerOverviewResponse>
+{
+    public static pb::MessageParser<SalesRepresentativeCustomerOverviewResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[3]; } }
+    public string CustomerId { get; set; } = "";
+    public string CustomerCode { get; set; } = "";
+    public string CustomerName { get; set; } = "";
+    public string Status { get; set; } = "";
+    public int OpenOrders { get; set; }
+    public int OpenQuotations { get; set; }
+    public int OpenComplaints { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? LastOrderDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? LastActivityAt { get; set; }
+    public double TotalRevenue { get; set; }
+    public bool EnablePortal { get; set; }
+}
+public sealed partial class SalesRepresentativeCustomerOverviewPageResponse : ProtoMessage<SalesRepresentativeCustomerOverviewPageResponse>
+{
+    public static pb::MessageParser<SalesRepresentativeCustomerOverviewPageResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[4]; } }
+    public pbc::RepeatedField<SalesRepresentativeCustomerOverviewResponse> Items { get; } = new pbc::RepeatedField<SalesRepresentativeCustomerOverviewResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class SalesRepresentativeActivityResponse : ProtoMessage<SalesRepresentativeActivityResponse>
+{
+    public static pb::MessageParser<SalesRepresentativeActivityResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[5]; } }
+    public string ActivityType { get; set; } = "";
+    public string CustomerId { get; set; } = "";
+    public string CustomerName { get; set; } = "";
+    public string RecordId { get; set; } = "";
+    public string RecordNo { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OccurredAt { get; set; }
+    public double Amount { get; set; }
+    public string Status { get; set; } = "";
+}
+public sealed partial class SalesRepresentativeAlertResponse : ProtoMessage<SalesRepresentativeAlertResponse>
+{
+    public static pb::MessageParser<SalesRepresentativeAlertResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[6]; } }
+    public string AlertType { get; set; } = "";
+    public string Severity { get; set; } = "";
+    public string CustomerId { get; set; } = "";
+    public string CustomerName { get; set; } = "";
+    public string Message { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OccurredAt { get; set; }
+}
+public sealed partial class SalesRepresentativeCustomerQuotationResponse : ProtoMessage<SalesRepresentativeCustomerQuotationResponse>
+{
+    public static pb::MessageParser<SalesRepresentativeCustomerQuotationResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[7]; } }
+    public string Id { get; set; } = "";
+    public string CustomerId { get; set; } = "";
+    public string CustomerCode { get; set; } = "";
+    public string CustomerName { get; set; } = "";
+    public string RecordNo { get; set; } = "";
+    public string SourceDocCode { get; set; } = "";
+    public string SourceRecordId { get; set; } = "";
+    public string SourceRecordNo { get; set; } = "";
+    public string CreatedSource { get; set; } = "";
+    public string Status { get; set; } = "";
+    public string DisplayStatus { get; set; } = "";
+    public string QueueType { get; set; } = "";
+    public string RequiresActionFrom { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OccurredAt { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DueDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? QuotedDate { get; set; }
+    public double Amount { get; set; }
+    public bool IsExpired { get; set; }
+    public bool CanAccept { get; set; }
+    public bool CanReject { get; set; }
+    public bool CanConfirm { get; set; }
+    public string SalesQuotationId { get; set; } = "";
+    public string SalesQuotationNo { get; set; } = "";
+    public string RejectionReason { get; set; } = "";
+}
+public sealed partial class SalesRepresentativeCustomerQuotationPageResponse : ProtoMessage<SalesRepresentativeCustomerQuotationPageResponse>
+{
+    public static pb::MessageParser<SalesRepresentativeCustomerQuotationPageResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[8]; } }
+    public pbc::RepeatedField<SalesRepresentativeCustomerQuotationResponse> Items { get; } = new pbc::RepeatedField<SalesRepresentativeCustomerQuotationResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class SalesRepresentativeDashboardResponse : ProtoMessage<SalesRepresentativeDashboardResponse>
+{
+    public static pb::MessageParser<SalesRepresentativeDashboardResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[9]; } }
+    public bool IsRepresentative { get; set; }
+    public string ScopeMode { get; set; } = "";
+    public string CurrentUserId { get; set; } = "";
+    public SalesRepresentativeInfoResponse? Representative { get; set; }
+    public SalesRepresentativeDashboardSummaryResponse? Summary { get; set; }
+    public SalesRepresentativeCustomerOverviewPageResponse? Customers { get; set; }
+    public pbc::RepeatedField<SalesRepresentativeActivityResponse> RecentActivities { get; } = new pbc::RepeatedField<SalesRepresentativeActivityResponse>();
+    public pbc::RepeatedField<SalesRepresentativeAlertResponse> Alerts { get; } = new pbc::RepeatedField<SalesRepresentativeAlertResponse>();
+    public pbc::RepeatedField<SalesRepresentativeCustomerOverviewResponse> TopCustomers { get; } = new pbc::RepeatedField<SalesRepresentativeCustomerOverviewResponse>();
+    public SalesRepresentativeCustomerQuotationPageResponse? CustomerQuotations { get; set; }
+}
+public sealed partial class SalesRepresentativeDashboardResponseMessage : ProtoMessage<SalesRepresentativeDashboardResponseMessage>
+{
+    public static pb::MessageParser<SalesRepresentativeDashboardResponseMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[10]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesRepresentativeDashboardResponse? Data { get; set; }
+}
+public sealed partial class SalesRepresentativeCustomersRequest : ProtoMessage<SalesRepresentativeCustomersRequest>
+{
+    public static pb::MessageParser<SalesRepresentativeCustomersRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[11]; } }
+    public string RepresentativeId { get; set; }
+    public string CustomerId { get; set; }
+    public int PageIndex { get; set; }
+    public int PageSize { get; set; }
+    public string Search { get; set; }
+    public pbc::RepeatedField<string> ScopedCustomerIds { get; } = new pbc::RepeatedField<string>();
+    public string Period { get; set; }
+}
+public sealed partial class SalesRepresentativeCustomersResponseMessage : ProtoMessage<SalesRepresentativeCustomersResponseMessage>
+{
+    public static pb::MessageParser<SalesRepresentativeCustomersResponseMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[12]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesRepresentativeCustomerOverviewPageResponse? Data { get; set; }
+}
+public sealed partial class SalesRepresentativeActivitiesRequest : ProtoMessage<SalesRepresentativeActivitiesRequest>
+{
+    public static pb::MessageParser<SalesRepresentativeActivitiesRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[13]; } }
+    public string RepresentativeId { get; set; }
+    public string Period { get; set; }
+    public string CustomerId { get; set; }
+    public int TopCount { get; set; }
+    public pbc::RepeatedField<string> ScopedCustomerIds { get; } = new pbc::RepeatedField<string>();
+}
+public sealed partial class SalesRepresentativeActivitiesResponseMessage : ProtoMessage<SalesRepresentativeActivitiesResponseMessage>
+{
+    public static pb::MessageParser<SalesRepresentativeActivitiesResponseMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[14]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public pbc::RepeatedField<SalesRepresentativeActivityResponse> Data { get; } = new pbc::RepeatedField<SalesRepresentativeActivityResponse>();
+}
+public sealed partial class SalesRepresentativeAlertsRequest : ProtoMessage<SalesRepresentativeAlertsRequest>
+{
+    public static pb::MessageParser<SalesRepresentativeAlertsRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[15]; } }
+    public string RepresentativeId { get; set; }
+    public string Period { get; set; }
+    public string CustomerId { get; set; }
+    public int TopCount { get; set; }
+    public pbc::RepeatedField<string> ScopedCustomerIds { get; } = new pbc::RepeatedField<string>();
+}
+public sealed partial class SalesRepresentativeAlertsResponseMessage : ProtoMessage<SalesRepresentativeAlertsResponseMessage>
+{
+    public static pb::MessageParser<SalesRepresentativeAlertsResponseMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[16]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public pbc::RepeatedField<SalesRepresentativeAlertResponse> Data { get; } = new pbc::RepeatedField<SalesRepresentativeAlertResponse>();
+}
+public sealed partial class SalesRepresentativeCustomerQuotationsRequest : ProtoMessage<SalesRepresentativeCustomerQuotationsRequest>
+{
+    public static pb::MessageParser<SalesRepresentativeCustomerQuotationsRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[17]; } }
+    public string RepresentativeId { get; set; }
+    public string CustomerId { get; set; }
+    public int PageIndex { get; set; }
+    public int PageSize { get; set; }
+    public string QueueType { get; set; }
+    public pbc::RepeatedField<string> ScopedCustomerIds { get; } = new pbc::RepeatedField<string>();
+    public string Period { get; set; }
+}
+public sealed partial class SalesRepresentativeCustomerQuotationsResponseMessage : ProtoMessage<SalesRepresentativeCustomerQuotationsResponseMessage>
+{
+    public static pb::MessageParser<SalesRepresentativeCustomerQuotationsResponseMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesrepresentativedashboardV1DtosReflection.Descriptor.MessageTypes[18]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesRepresentativeCustomerQuotationPageResponse? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

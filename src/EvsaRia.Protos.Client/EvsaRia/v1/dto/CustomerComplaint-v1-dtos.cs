@@ -266,6 +266,266 @@ namespace App.Grpc.Protobuf.EvsaRia.v1.DTO {
     }
     #endregion
   }
+#region Messages
+public sealed partial class AddCustomerComplaintReqDto : ProtoMessage<AddCustomerComplaintReqDto>
+{
+    public static pb::MessageParser<AddCustomerComplaintReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintV1DtosReflection.Descriptor.MessageTypes[0]; } }
+    public string SeriesId { get; set; } = "";
+    public string Series { get; set; } = "";
+    public string ComplaintNo { get; set; } = "";
+    public string SalesOrderId { get; set; }
+    public string SalesOrderNo { get; set; }
+    public string DeliveryId { get; set; }
+    public string DeliveryNo { get; set; }
+    public string CustomerId { get; set; } = "";
+    public string ComplaintTypeId { get; set; } = "";
+    public string ComplaintTypeCode { get; set; } = "";
+    public string ComplaintSeverityId { get; set; }
+    public string Title { get; set; } = "";
+    public string Description { get; set; }
+    public double? DefectPercent { get; set; }
+    public ComplaintStatusEnum Status { get; set; }
+    public string SubmittedById { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SubmittedAt { get; set; }
+    public string UnderReviewById { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? UnderReviewAt { get; set; }
+    public string ResolvedById { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? ResolvedAt { get; set; }
+    public string ClosedById { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? ClosedAt { get; set; }
+    public string CAPAId { get; set; }
+    public string AMRId { get; set; }
+    public int? RMRFlag { get; set; }
+    public string AssignedToId { get; set; }
+    public string ReferenceRecordId { get; set; }
+    public string ReferenceRecordNo { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DueDate { get; set; }
+    public string CustomerCode { get; set; }
+    public pbc::RepeatedField<string> Attachments { get; } = new pbc::RepeatedField<string>();
+    public string RepresentativeId { get; set; }
+    public string RepresentativeCode { get; set; }
+    public pbc::RepeatedField<AddCustomerComplaintLineReqDto> Items { get; } = new pbc::RepeatedField<AddCustomerComplaintLineReqDto>();
+    public pbc::RepeatedField<string> SalesRepAttachments { get; } = new pbc::RepeatedField<string>();
+}
+public sealed partial class UpdateCustomerComplaintReqDto : ProtoMessage<UpdateCustomerComplaintReqDto>
+{
+    public static pb::MessageParser<UpdateCustomerComplaintReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintV1DtosReflection.Descriptor.MessageTypes[1]; } }
+    public string Id { get; set; } = "";
+    public string SeriesId { get; set; }
+    public string Series { get; set; }
+    public string ComplaintNo { get; set; }
+    public string SalesOrderId { get; set; }
+    public string SalesOrderNo { get; set; }
+    public string DeliveryId { get; set; }
+    public string DeliveryNo { get; set; }
+    public string CustomerId { get; set; }
+    public string ComplaintTypeId { get; set; }
+    public string ComplaintTypeCode { get; set; }
+    public string ComplaintSeverityId { get; set; }
+    public string Title { get; set; }
+    public string Description { get; set; }
+    public double? DefectPercent { get; set; }
+    public ComplaintStatusEnum Status { get; set; }
+    public string SubmittedById { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SubmittedAt { get; set; }
+    public string UnderReviewById { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? UnderReviewAt { get; set; }
+    public string ResolvedById { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? ResolvedAt { get; set; }
+    public string ClosedById { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? ClosedAt { get; set; }
+    public string CAPAId { get; set; }
+    public string AMRId { get; set; }
+    public int? RMRFlag { get; set; }
+    public string AssignedToId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DueDate { get; set; }
+    public string ReferenceRecordId { get; set; }
+    public string ReferenceRecordNo { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public string CustomerCode { get; set; }
+    public pbc::RepeatedField<string> Attachments { get; } = new pbc::RepeatedField<string>();
+    public string RepresentativeId { get; set; }
+    public string RepresentativeCode { get; set; }
+    public pbc::RepeatedField<UpdateCustomerComplaintLineReqDto> Items { get; } = new pbc::RepeatedField<UpdateCustomerComplaintLineReqDto>();
+    public pbc::RepeatedField<string> SalesRepAttachments { get; } = new pbc::RepeatedField<string>();
+}
+public sealed partial class UpdateCustomerComplaintSalesRepAttachmentsReqDto : ProtoMessage<UpdateCustomerComplaintSalesRepAttachmentsReqDto>
+{
+    public static pb::MessageParser<UpdateCustomerComplaintSalesRepAttachmentsReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintV1DtosReflection.Descriptor.MessageTypes[2]; } }
+    public string Id { get; set; } = "";
+    public pbc::RepeatedField<string> SalesRepAttachments { get; } = new pbc::RepeatedField<string>();
+}
+public sealed partial class CustomerComplaintListRes : ProtoMessage<CustomerComplaintListRes>
+{
+    public static pb::MessageParser<CustomerComplaintListRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintV1DtosReflection.Descriptor.MessageTypes[3]; } }
+    public pbc::RepeatedField<CustomerComplaintRes> Items { get; } = new pbc::RepeatedField<CustomerComplaintRes>();
+}
+public sealed partial class CustomerComplaintRes : ProtoMessage<CustomerComplaintRes>
+{
+    public static pb::MessageParser<CustomerComplaintRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintV1DtosReflection.Descriptor.MessageTypes[4]; } }
+    public string Id { get; set; } = "";
+    public string SeriesId { get; set; } = "";
+    public string Series { get; set; } = "";
+    public string ComplaintNo { get; set; } = "";
+    public string SalesOrderId { get; set; }
+    public string SalesOrderNo { get; set; }
+    public string DeliveryId { get; set; }
+    public string DeliveryNo { get; set; }
+    public string CustomerId { get; set; } = "";
+    public string ComplaintTypeId { get; set; } = "";
+    public string ComplaintTypeCode { get; set; } = "";
+    public string ComplaintSeverityId { get; set; }
+    public string Title { get; set; } = "";
+    public string Description { get; set; }
+    public double? DefectPercent { get; set; }
+    public ComplaintStatusEnum Status { get; set; }
+    public string SubmittedById { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SubmittedAt { get; set; }
+    public string UnderReviewById { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? UnderReviewAt { get; set; }
+    public string ResolvedById { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? ResolvedAt { get; set; }
+    public string ClosedById { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? ClosedAt { get; set; }
+    public string CAPAId { get; set; }
+    public string AMRId { get; set; }
+    public int? RMRFlag { get; set; }
+    public string AssignedToId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DueDate { get; set; }
+    public string ReferenceRecordId { get; set; }
+    public string ReferenceRecordNo { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? CreatedAt { get; set; }
+    public string CreatedBy { get; set; }
+    public string DocCode { get; set; } = "";
+    public string FullNo { get; set; } = "";
+    public bool CanCustomerSubmit { get; set; }
+    public bool CanCustomerAddComment { get; set; }
+    public bool CanCustomerUpdate { get; set; }
+    public bool CanCustomerSetUnderReview { get; set; }
+    public bool CanCustomerResolve { get; set; }
+    public bool CanCustomerClose { get; set; }
+    public bool CanSupplierSubmit { get; set; }
+    public bool CanSupplierAddComment { get; set; }
+    public bool CanSupplierUpdate { get; set; }
+    public bool CanSupplierSetUnderReview { get; set; }
+    public bool CanSupplierResolve { get; set; }
+    public bool CanSupplierClose { get; set; }
+    public string CustomerCode { get; set; }
+    public pbc::RepeatedField<string> Attachments { get; } = new pbc::RepeatedField<string>();
+    public string RepresentativeId { get; set; }
+    public string RepresentativeCode { get; set; }
+    public pbc::RepeatedField<ComplaintCommunicationRes> Communications { get; } = new pbc::RepeatedField<ComplaintCommunicationRes>();
+    public pbc::RepeatedField<CustomerComplaintLineRes> Items { get; } = new pbc::RepeatedField<CustomerComplaintLineRes>();
+    public ComplaintDecisionTypeEnum DecisionType { get; set; }
+    public string DecisionNote { get; set; }
+    public string DecisionReferenceId { get; set; }
+    public string DecisionReferenceNo { get; set; }
+    public string DecisionSecondaryReferenceId { get; set; }
+    public string DecisionSecondaryReferenceNo { get; set; }
+    public pbc::MapField<string, string> DecisionFields { get; } = new pbc::MapField<string, string>();
+    public string CreatedSource { get; set; }
+    public pbc::RepeatedField<string> SalesRepAttachments { get; } = new pbc::RepeatedField<string>();
+    public string ApprovedById { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? ApprovedAt { get; set; }
+    public string RejectedById { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? RejectedAt { get; set; }
+    public string RejectionReason { get; set; }
+    public bool CanCustomerApprove { get; set; }
+    public bool CanCustomerReject { get; set; }
+    public bool CanSupplierApprove { get; set; }
+    public bool CanSupplierReject { get; set; }
+}
+public sealed partial class CustomerComplaintResMessage : ProtoMessage<CustomerComplaintResMessage>
+{
+    public static pb::MessageParser<CustomerComplaintResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintV1DtosReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerComplaintRes? Data { get; set; }
+}
+public sealed partial class CustomerComplaintListResMessage : ProtoMessage<CustomerComplaintListResMessage>
+{
+    public static pb::MessageParser<CustomerComplaintListResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintV1DtosReflection.Descriptor.MessageTypes[6]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerComplaintListRes? Data { get; set; }
+}
+public sealed partial class CustomerComplaintPageRes : ProtoMessage<CustomerComplaintPageRes>
+{
+    public static pb::MessageParser<CustomerComplaintPageRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintV1DtosReflection.Descriptor.MessageTypes[7]; } }
+    public pbc::RepeatedField<CustomerComplaintRes> Items { get; } = new pbc::RepeatedField<CustomerComplaintRes>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class CustomerComplaintPageResMessage : ProtoMessage<CustomerComplaintPageResMessage>
+{
+    public static pb::MessageParser<CustomerComplaintPageResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintV1DtosReflection.Descriptor.MessageTypes[8]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CustomerComplaintPageRes? Data { get; set; }
+}
+public sealed partial class SetComplaintDecisionReqDto : ProtoMessage<SetComplaintDecisionReqDto>
+{
+    public static pb::MessageParser<SetComplaintDecisionReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintV1DtosReflection.Descriptor.MessageTypes[9]; } }
+    public string Id { get; set; } = "";
+    public ComplaintDecisionTypeEnum DecisionType { get; set; }
+    public string DecisionNote { get; set; }
+    public string DecisionReferenceId { get; set; }
+    public string DecisionReferenceNo { get; set; }
+    public string DecisionSecondaryReferenceId { get; set; }
+    public string DecisionSecondaryReferenceNo { get; set; }
+    public double? DecisionValue { get; set; }
+}
+public sealed partial class ResolveComplaintReqDto : ProtoMessage<ResolveComplaintReqDto>
+{
+    public static pb::MessageParser<ResolveComplaintReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintV1DtosReflection.Descriptor.MessageTypes[10]; } }
+    public string Id { get; set; } = "";
+    public ComplaintDecisionTypeEnum DecisionType { get; set; }
+    public string DecisionNote { get; set; }
+    public string DecisionReferenceId { get; set; }
+    public string DecisionReferenceNo { get; set; }
+    public string DecisionSecondaryReferenceId { get; set; }
+    public string DecisionSecondaryReferenceNo { get; set; }
+    public pbc::MapField<string, string> DecisionFields { get; } = new pbc::MapField<string, string>();
+}
+public sealed partial class CloseComplaintReqDto : ProtoMessage<CloseComplaintReqDto>
+{
+    public static pb::MessageParser<CloseComplaintReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintV1DtosReflection.Descriptor.MessageTypes[11]; } }
+    public string Id { get; set; } = "";
+    public string CreatedSource { get; set; }
+}
+public sealed partial class RejectComplaintReqDto : ProtoMessage<RejectComplaintReqDto>
+{
+    public static pb::MessageParser<RejectComplaintReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintV1DtosReflection.Descriptor.MessageTypes[12]; } }
+    public string Id { get; set; } = "";
+    public string RejectionReason { get; set; } = "";
+    public pbc::RepeatedField<RejectComplaintItemReqDto> Items { get; } = new pbc::RepeatedField<RejectComplaintItemReqDto>();
+}
+public sealed partial class RejectComplaintItemReqDto : ProtoMessage<RejectComplaintItemReqDto>
+{
+    public static pb::MessageParser<RejectComplaintItemReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return CustomercomplaintV1DtosReflection.Descriptor.MessageTypes[13]; } }
+    public string Id { get; set; } = "";
+    public double? RejectedQty { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

@@ -1481,207 +1481,166 @@ public sealed class DynamicImportSalesOrderItemsRequest : pb::IMessage<DynamicIm
       }
     }
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_id_codec
         = pb::FieldCodec.ForClassWrapper<string>(10);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_itemId_codec
         = pb::FieldCodec.ForClassWrapper<string>(18);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_itemDesc_codec
         = pb::FieldCodec.ForClassWrapper<string>(26);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<double?> _single_qty_codec
         = pb::FieldCodec.ForStructWrapper<double>(34);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_unitId_codec
         = pb::FieldCodec.ForClassWrapper<string>(42);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<double?> _single_unitFactor_codec
         = pb::FieldCodec.ForStructWrapper<double>(50);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_warehouseId_codec
         = pb::FieldCodec.ForClassWrapper<string>(58);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pbc::MapField<string, string>.Codec _map_customFields_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForString(18), 74);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<int?> _single_lineNo_codec
         = pb::FieldCodec.ForStructWrapper<int>(82);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_locationId_codec
         = pb::FieldCodec.ForClassWrapper<string>(90);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_targetWarehouseId_codec
         = pb::FieldCodec.ForClassWrapper<string>(98);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_targetLocationId_codec
         = pb::FieldCodec.ForClassWrapper<string>(106);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_reference_codec
         = pb::FieldCodec.ForClassWrapper<string>(114);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_reference2_codec
         = pb::FieldCodec.ForClassWrapper<string>(122);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<global::App.Grpc.Protobuf.Sales.v2.DTO.DynamicImportSalesOrderLineBatchReq> _repeated_itemBatches_codec
         = pb::FieldCodec.ForMessage(130, global::App.Grpc.Protobuf.Sales.v2.DTO.DynamicImportSalesOrderLineBatchReq.Parser);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_batchId_codec
         = pb::FieldCodec.ForClassWrapper<string>(146);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<double?> _single_demandQty_codec
         = pb::FieldCodec.ForStructWrapper<double>(154);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<double?> _single_orderQty_codec
         = pb::FieldCodec.ForStructWrapper<double>(162);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_departmentId_codec
         = pb::FieldCodec.ForClassWrapper<string>(170);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_correlationalId_codec
         = pb::FieldCodec.ForClassWrapper<string>(178);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pbc::MapField<string, string>.Codec _map_specificFields_codec
         = new pbc::MapField<string, string>.Codec(pb::FieldCodec.ForString(10), pb::FieldCodec.ForClassWrapper<string>(18), 186);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_itemCode_codec
         = pb::FieldCodec.ForClassWrapper<string>(194);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_warehouseCode_codec
         = pb::FieldCodec.ForClassWrapper<string>(202);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_locationCode_codec
         = pb::FieldCodec.ForClassWrapper<string>(210);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_unitCode_codec
         = pb::FieldCodec.ForClassWrapper<string>(218);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_targetWarehouseCode_codec
         = pb::FieldCodec.ForClassWrapper<string>(226);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_targetLocationCode_codec
         = pb::FieldCodec.ForClassWrapper<string>(234);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_departmentCode_codec
         = pb::FieldCodec.ForClassWrapper<string>(242);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_batchCode_codec
         = pb::FieldCodec.ForClassWrapper<string>(250);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<double?> _single_price_codec
         = pb::FieldCodec.ForStructWrapper<double>(266);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_priceUnitId_codec
         = pb::FieldCodec.ForClassWrapper<string>(274);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<double?> _single_priceUnitFactor_codec
         = pb::FieldCodec.ForStructWrapper<double>(282);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<double?> _single_amount_codec
         = pb::FieldCodec.ForStructWrapper<double>(290);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<double?> _single_discountPercent_codec
         = pb::FieldCodec.ForStructWrapper<double>(298);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<double?> _single_discountAmount_codec
         = pb::FieldCodec.ForStructWrapper<double>(306);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_vatCodeId_codec
         = pb::FieldCodec.ForClassWrapper<string>(314);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<double?> _single_vatPercent_codec
         = pb::FieldCodec.ForStructWrapper<double>(322);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<double?> _single_vatAmount_codec
         = pb::FieldCodec.ForStructWrapper<double>(330);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_priceUnitCode_codec
         = pb::FieldCodec.ForClassWrapper<string>(338);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<string> _single_vatCode_codec
         = pb::FieldCodec.ForClassWrapper<string>(346);
 
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     private static readonly pb::FieldCodec<double?> _single_itemCost_codec
         = pb::FieldCodec.ForStructWrapper<double>(354);

@@ -111,6 +111,107 @@ namespace App.Grpc.Protobuf.Sales.v1.DTO {
     #endregion
 
   }
+#region Enums
+public enum TransactionTypes
+{
+    [pbr::OriginalName("NORMAL")] Normal = 0,
+    [pbr::OriginalName("COLLECTION")] Collection = 1,
+    [pbr::OriginalName("RETURN")] Return = 2,
+}
+#endregion
+
+#region Messages
+public sealed partial class SalesOrderForPlanningResponse : ProtoMessage<SalesOrderForPlanningResponse>
+{
+    public static pb::MessageParser<SalesOrderForPlanningResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderForPlanningV1DtoReflection.Descriptor.MessageTypes[0]; } }
+    public string SalesOrderId { get; set; } = "";
+    public string SeriesId { get; set; } = "";
+    public string Series { get; set; } = "";
+    public string OrderNo { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public string CustomerId { get; set; } = "";
+    public string CustomerPO { get; set; }
+    public string CurrencyId { get; set; }
+    public string PaymentTermsId { get; set; } = "";
+    public string DeliveryTermsId { get; set; } = "";
+    public string Reference { get; set; }
+    public string StateId { get; set; } = "";
+    public string SalesRepresentative { get; set; }
+    public TransactionTypes TransactionType { get; set; }
+    public string Notes { get; set; }
+    public float? TotalAmount { get; set; }
+    public float? DiscountAmount { get; set; }
+    public bool? IsEnabled { get; set; }
+    public string CustomerNo { get; set; }
+    public bool? IsConfirmed { get; set; }
+    public bool? IsApproved { get; set; }
+    public bool? IsRejected { get; set; }
+    public bool? IsDiscarded { get; set; }
+    public bool? SentToApprove { get; set; }
+    public bool? HasDelivery { get; set; }
+    public bool? FullDelivery { get; set; }
+    public string SalesQuotationId { get; set; }
+    public string SalesQuotationNo { get; set; }
+    public string SalesOrderItemId { get; set; } = "";
+    public string ItemId { get; set; } = "";
+    public string UnitId { get; set; } = "";
+    public string WarehouseId { get; set; }
+    public string LocationId { get; set; }
+    public float? ItemOrderQty { get; set; }
+    public float? ItemAmount { get; set; }
+    public float? ItemPrice { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? PlannedDeliveryDate { get; set; }
+    public float? ItemDeliveredQty { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? MaxDeliveryDate { get; set; }
+    public int? Delay { get; set; }
+    public int? ReceiptCount { get; set; }
+    public string CorrelationalId { get; set; }
+    public bool? SupplyCreated { get; set; }
+    public string Id { get; set; }
+}
+public sealed partial class SalesOrderForPlanningResDtoMessage : ProtoMessage<SalesOrderForPlanningResDtoMessage>
+{
+    public static pb::MessageParser<SalesOrderForPlanningResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderForPlanningV1DtoReflection.Descriptor.MessageTypes[1]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesOrderForPlanningResponse? Data { get; set; }
+}
+public sealed partial class SalesOrderForPlanningPageResDto : ProtoMessage<SalesOrderForPlanningPageResDto>
+{
+    public static pb::MessageParser<SalesOrderForPlanningPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderForPlanningV1DtoReflection.Descriptor.MessageTypes[2]; } }
+    public pbc::RepeatedField<SalesOrderForPlanningResponse> Items { get; } = new pbc::RepeatedField<SalesOrderForPlanningResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class SalesOrderForPlanningPageResDtoMessage : ProtoMessage<SalesOrderForPlanningPageResDtoMessage>
+{
+    public static pb::MessageParser<SalesOrderForPlanningPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderForPlanningV1DtoReflection.Descriptor.MessageTypes[3]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesOrderForPlanningPageResDto? Data { get; set; }
+}
+public sealed partial class SalesOrderForPlanningListResDto : ProtoMessage<SalesOrderForPlanningListResDto>
+{
+    public static pb::MessageParser<SalesOrderForPlanningListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderForPlanningV1DtoReflection.Descriptor.MessageTypes[4]; } }
+    public pbc::RepeatedField<SalesOrderForPlanningResponse> Items { get; } = new pbc::RepeatedField<SalesOrderForPlanningResponse>();
+}
+public sealed partial class SalesOrderForPlanningListResDtoMessage : ProtoMessage<SalesOrderForPlanningListResDtoMessage>
+{
+    public static pb::MessageParser<SalesOrderForPlanningListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesOrderForPlanningV1DtoReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesOrderForPlanningListResDto? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

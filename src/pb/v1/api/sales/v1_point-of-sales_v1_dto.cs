@@ -209,6 +209,234 @@ namespace App.Grpc.Protobuf.Sales.v1.DTO {
     }
     #endregion
   }
+#region Messages
+public sealed partial class CreatePointOfSalesRequest : ProtoMessage<CreatePointOfSalesRequest>
+{
+    public static pb::MessageParser<CreatePointOfSalesRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[0]; } }
+    public string SeriesId { get; set; } = "";
+    public string Series { get; set; } = "";
+    public string OrderNo { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public string CustomerId { get; set; } = "";
+    public string CurrencyId { get; set; }
+    public string Notes { get; set; }
+    public string StateId { get; set; } = "";
+    public string VatCodeId { get; set; }
+    public float? TotalAmount { get; set; }
+    public float? DiscountAmount { get; set; }
+    public pbc::RepeatedField<EditPointOfSalesItemRequest> LstItems { get; } = new pbc::RepeatedField<EditPointOfSalesItemRequest>();
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public bool? IsInclusiveTax { get; set; }
+    public float? TotalVatAmount { get; set; }
+    public float? DiscountPercent { get; set; }
+    public bool? IsConfirmed { get; set; }
+}
+public sealed partial class UpdatePointOfSalesRequest : ProtoMessage<UpdatePointOfSalesRequest>
+{
+    public static pb::MessageParser<UpdatePointOfSalesRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[1]; } }
+    public string Id { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public string CustomerId { get; set; }
+    public string Notes { get; set; }
+    public string VatCodeId { get; set; }
+    public float? TotalAmount { get; set; }
+    public float? DiscountAmount { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public pbc::RepeatedField<EditPointOfSalesItemRequest> LstItems { get; } = new pbc::RepeatedField<EditPointOfSalesItemRequest>();
+    public pbc::RepeatedField<DeletedItemIdRequest> DeletedItemsIds { get; } = new pbc::RepeatedField<DeletedItemIdRequest>();
+    public bool? IsInclusiveTax { get; set; }
+    public float? TotalVatAmount { get; set; }
+    public float? DiscountPercent { get; set; }
+    public string CurrencyId { get; set; }
+}
+public sealed partial class PointOfSalesResponse : ProtoMessage<PointOfSalesResponse>
+{
+    public static pb::MessageParser<PointOfSalesResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[2]; } }
+    public string Id { get; set; } = "";
+    public string SeriesId { get; set; } = "";
+    public string Series { get; set; } = "";
+    public string OrderNo { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public string CustomerId { get; set; } = "";
+    public string CurrencyId { get; set; }
+    public string Notes { get; set; }
+    public string StateId { get; set; } = "";
+    public string VatCodeId { get; set; }
+    public float? TotalAmount { get; set; }
+    public float? DiscountAmount { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public pbc::RepeatedField<PointOfSalesItemResponse> LstItems { get; } = new pbc::RepeatedField<PointOfSalesItemResponse>();
+    public bool? IsConfirmed { get; set; }
+    public bool? IsInclusiveTax { get; set; }
+    public float? TotalVatAmount { get; set; }
+    public float? DiscountPercent { get; set; }
+    public string DocCode { get; set; }
+}
+public sealed partial class PointOfSalesResDtoMessage : ProtoMessage<PointOfSalesResDtoMessage>
+{
+    public static pb::MessageParser<PointOfSalesResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[3]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public PointOfSalesResponse? Data { get; set; }
+}
+public sealed partial class PointOfSalesPageResDto : ProtoMessage<PointOfSalesPageResDto>
+{
+    public static pb::MessageParser<PointOfSalesPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[4]; } }
+    public pbc::RepeatedField<PointOfSalesResponse> Items { get; } = new pbc::RepeatedField<PointOfSalesResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class PointOfSalesPageResDtoMessage : ProtoMessage<PointOfSalesPageResDtoMessage>
+{
+    public static pb::MessageParser<PointOfSalesPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public PointOfSalesPageResDto? Data { get; set; }
+}
+public sealed partial class PointOfSalesListResDto : ProtoMessage<PointOfSalesListResDto>
+{
+    public static pb::MessageParser<PointOfSalesListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[6]; } }
+    public pbc::RepeatedField<PointOfSalesResponse> Items { get; } = new pbc::RepeatedField<PointOfSalesResponse>();
+}
+public sealed partial class PointOfSalesListResDtoMessage : ProtoMessage<PointOfSalesListResDtoMessage>
+{
+    public static pb::MessageParser<PointOfSalesListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[7]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public PointOfSalesListResDto? Data { get; set; }
+}
+public sealed partial class ChangeStatePointOfSalesRequest : ProtoMessage<ChangeStatePointOfSalesRequest>
+{
+    public static pb::MessageParser<ChangeStatePointOfSalesRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[8]; } }
+    public string Id { get; set; } = "";
+    public string StateId { get; set; } = "";
+}
+public sealed partial class EditPointOfSalesItemRequest : ProtoMessage<EditPointOfSalesItemRequest>
+{
+    public static pb::MessageParser<EditPointOfSalesItemRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[9]; } }
+    public string Id { get; set; }
+    public string POSId { get; set; }
+    public int? LineNo { get; set; }
+    public string ItemId { get; set; }
+    public string UnitId { get; set; }
+    public string WarehouseId { get; set; }
+    public string LocationId { get; set; }
+    public string VatCodeId { get; set; }
+    public float? Qty { get; set; }
+    public float? DiscountAmount { get; set; }
+    public float? Amount { get; set; }
+    public float? VatAmount { get; set; }
+    public float? Price { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public float? DiscountPercent { get; set; }
+    public pbc::RepeatedField<EditPointOfSalesItemBatchRequest> ItemBatches { get; } = new pbc::RepeatedField<EditPointOfSalesItemBatchRequest>();
+    public pbc::RepeatedField<DeletedItemIdRequest> DeletedBatchIds { get; } = new pbc::RepeatedField<DeletedItemIdRequest>();
+}
+public sealed partial class DeletedItemIdRequest : ProtoMessage<DeletedItemIdRequest>
+{
+    public static pb::MessageParser<DeletedItemIdRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[10]; } }
+    public string Id { get; set; } = "";
+}
+public sealed partial class EditPointOfSalesItemBatchRequest : ProtoMessage<EditPointOfSalesItemBatchRequest>
+{
+    public static pb::MessageParser<EditPointOfSalesItemBatchRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[11]; } }
+    public string Id { get; set; }
+    public string ParentItemId { get; set; }
+    public string BatchId { get; set; }
+    public float? Qty { get; set; }
+    public float? Amount { get; set; }
+}
+public sealed partial class PointOfSalesItemBatchResponse : ProtoMessage<PointOfSalesItemBatchResponse>
+{
+    public static pb::MessageParser<PointOfSalesItemBatchResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[12]; } }
+    public string Id { get; set; } = "";
+    public string ParentItemId { get; set; } = "";
+    public string ItemId { get; set; } = "";
+    public string UnitId { get; set; } = "";
+    public string BatchId { get; set; } = "";
+    public float Qty { get; set; }
+    public bool IsEnabled { get; set; }
+    public string POSId { get; set; } = "";
+    public float? Amount { get; set; }
+}
+public sealed partial class PointOfSalesItemResponse : ProtoMessage<PointOfSalesItemResponse>
+{
+    public static pb::MessageParser<PointOfSalesItemResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[13]; } }
+    public string Id { get; set; } = "";
+    public string POSId { get; set; } = "";
+    public int? LineNo { get; set; }
+    public string ItemId { get; set; } = "";
+    public string UnitId { get; set; } = "";
+    public string WarehouseId { get; set; }
+    public string LocationId { get; set; }
+    public string VatCodeId { get; set; }
+    public float? Qty { get; set; }
+    public float? DiscountAmount { get; set; }
+    public float? Amount { get; set; }
+    public float? VatAmount { get; set; }
+    public float? Price { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public float? DiscountPercent { get; set; }
+    public pbc::RepeatedField<PointOfSalesItemBatchResponse> ItemBatches { get; } = new pbc::RepeatedField<PointOfSalesItemBatchResponse>();
+}
+public sealed partial class PointOfSalesItemResDtoMessage : ProtoMessage<PointOfSalesItemResDtoMessage>
+{
+    public static pb::MessageParser<PointOfSalesItemResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[14]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public PointOfSalesItemResponse? Data { get; set; }
+}
+public sealed partial class PointOfSalesItemsPageResDto : ProtoMessage<PointOfSalesItemsPageResDto>
+{
+    public static pb::MessageParser<PointOfSalesItemsPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[15]; } }
+    public pbc::RepeatedField<PointOfSalesItemResponse> Items { get; } = new pbc::RepeatedField<PointOfSalesItemResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class PointOfSalesItemsPageResDtoMessage : ProtoMessage<PointOfSalesItemsPageResDtoMessage>
+{
+    public static pb::MessageParser<PointOfSalesItemsPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[16]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public PointOfSalesItemsPageResDto? Data { get; set; }
+}
+public sealed partial class PointOfSalesItemsListResDto : ProtoMessage<PointOfSalesItemsListResDto>
+{
+    public static pb::MessageParser<PointOfSalesItemsListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[17]; } }
+    public pbc::RepeatedField<PointOfSalesItemResponse> Items { get; } = new pbc::RepeatedField<PointOfSalesItemResponse>();
+}
+public sealed partial class PointOfSalesItemsListResDtoMessage : ProtoMessage<PointOfSalesItemsListResDtoMessage>
+{
+    public static pb::MessageParser<PointOfSalesItemsListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return PointOfSalesV1DtoReflection.Descriptor.MessageTypes[18]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public PointOfSalesItemsListResDto? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

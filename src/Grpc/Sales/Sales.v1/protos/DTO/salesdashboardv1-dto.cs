@@ -89,6 +89,97 @@ namespace App.Grpc.Protobuf.Sales.v1.DTO {
     #endregion
 
   }
+#region Messages
+public sealed partial class SalesDashboardOrdersResponse : ProtoMessage<SalesDashboardOrdersResponse>
+{
+    public static pb::MessageParser<SalesDashboardOrdersResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesdashboardV1DtoReflection.Descriptor.MessageTypes[0]; } }
+    public string OrderId { get; set; } = "";
+    public string OrderNo { get; set; } = "";
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public string CustomerId { get; set; } = "";
+    public string SalesRepresintativeId { get; set; }
+    public double OrderAmount { get; set; }
+    public bool IsQuatation { get; set; }
+}
+public sealed partial class CommonSalesDashboardResponse : ProtoMessage<CommonSalesDashboardResponse>
+{
+    public static pb::MessageParser<CommonSalesDashboardResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesdashboardV1DtoReflection.Descriptor.MessageTypes[1]; } }
+    public string ResultFor { get; set; } = "";
+    public string CustomerId { get; set; }
+    public string SalesRepresintativeId { get; set; }
+    public string ItemId { get; set; }
+    public string CountryId { get; set; }
+    public int Orders { get; set; }
+    public double TotalAmount { get; set; }
+}
+public sealed partial class DashboardRequest : ProtoMessage<DashboardRequest>
+{
+    public static pb::MessageParser<DashboardRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesdashboardV1DtoReflection.Descriptor.MessageTypes[2]; } }
+    public string ModelName { get; set; } = "";
+    public string PeriodName { get; set; } = "";
+    public string CountryId { get; set; }
+    public string CustomerId { get; set; }
+    public string ItemId { get; set; }
+    public string SalesRepresentativeId { get; set; }
+    public int TopCount { get; set; }
+}
+public sealed partial class DashboardPeriodsResponse : ProtoMessage<DashboardPeriodsResponse>
+{
+    public static pb::MessageParser<DashboardPeriodsResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesdashboardV1DtoReflection.Descriptor.MessageTypes[3]; } }
+    public string PeriodName { get; set; } = "";
+    public int DaysCount { get; set; }
+}
+public sealed partial class DashboardPeriodsListResDto : ProtoMessage<DashboardPeriodsListResDto>
+{
+    public static pb::MessageParser<DashboardPeriodsListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesdashboardV1DtoReflection.Descriptor.MessageTypes[4]; } }
+    public pbc::RepeatedField<DashboardPeriodsResponse> Items { get; } = new pbc::RepeatedField<DashboardPeriodsResponse>();
+}
+public sealed partial class CommonSalesDashboardListResDto : ProtoMessage<CommonSalesDashboardListResDto>
+{
+    public static pb::MessageParser<CommonSalesDashboardListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesdashboardV1DtoReflection.Descriptor.MessageTypes[5]; } }
+    public pbc::RepeatedField<CommonSalesDashboardResponse> Items { get; } = new pbc::RepeatedField<CommonSalesDashboardResponse>();
+}
+public sealed partial class SalesDashboardOrdersListResDto : ProtoMessage<SalesDashboardOrdersListResDto>
+{
+    public static pb::MessageParser<SalesDashboardOrdersListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesdashboardV1DtoReflection.Descriptor.MessageTypes[6]; } }
+    public pbc::RepeatedField<SalesDashboardOrdersResponse> Items { get; } = new pbc::RepeatedField<SalesDashboardOrdersResponse>();
+}
+public sealed partial class DashboardPeriodsListResDtoMessage : ProtoMessage<DashboardPeriodsListResDtoMessage>
+{
+    public static pb::MessageParser<DashboardPeriodsListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesdashboardV1DtoReflection.Descriptor.MessageTypes[7]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DashboardPeriodsListResDto? Data { get; set; }
+}
+public sealed partial class CommonSalesDashboardListResDtoMessage : ProtoMessage<CommonSalesDashboardListResDtoMessage>
+{
+    public static pb::MessageParser<CommonSalesDashboardListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesdashboardV1DtoReflection.Descriptor.MessageTypes[8]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public CommonSalesDashboardListResDto? Data { get; set; }
+}
+public sealed partial class SalesDashboardOrdersListResDtoMessage : ProtoMessage<SalesDashboardOrdersListResDtoMessage>
+{
+    public static pb::MessageParser<SalesDashboardOrdersListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesdashboardV1DtoReflection.Descriptor.MessageTypes[9]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesDashboardOrdersListResDto? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

@@ -92,6 +92,96 @@ namespace App.Grpc.Protobuf.EvsaRia.v1.DTO {
     #endregion
 
   }
+#region Messages
+public sealed partial class AddComplaintTypeReqDto : ProtoMessage<AddComplaintTypeReqDto>
+{
+    public static pb::MessageParser<AddComplaintTypeReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return ComplainttypeV1DtosReflection.Descriptor.MessageTypes[0]; } }
+    public string Code { get; set; } = "";
+    public string Description { get; set; } = "";
+    public bool IsEnabled { get; set; }
+    public bool RequiresSO { get; set; }
+    public bool RequiresDN { get; set; }
+    public bool RequiresDefectPercent { get; set; }
+    public bool RequiresItem { get; set; }
+    public bool RequiresQuantityOnEveryLine { get; set; }
+    public string SourceModule { get; set; }
+    public string SourceEntity { get; set; }
+}
+public sealed partial class UpdateComplaintTypeReqDto : ProtoMessage<UpdateComplaintTypeReqDto>
+{
+    public static pb::MessageParser<UpdateComplaintTypeReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return ComplainttypeV1DtosReflection.Descriptor.MessageTypes[1]; } }
+    public string Id { get; set; } = "";
+    public string Code { get; set; }
+    public string Description { get; set; }
+    public bool? IsEnabled { get; set; }
+    public bool? RequiresSO { get; set; }
+    public bool? RequiresDN { get; set; }
+    public bool? RequiresDefectPercent { get; set; }
+    public bool? RequiresItem { get; set; }
+    public bool? RequiresQuantityOnEveryLine { get; set; }
+    public string SourceModule { get; set; }
+    public string SourceEntity { get; set; }
+}
+public sealed partial class ComplaintTypeListRes : ProtoMessage<ComplaintTypeListRes>
+{
+    public static pb::MessageParser<ComplaintTypeListRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return ComplainttypeV1DtosReflection.Descriptor.MessageTypes[2]; } }
+    public pbc::RepeatedField<ComplaintTypeRes> Items { get; } = new pbc::RepeatedField<ComplaintTypeRes>();
+}
+public sealed partial class ComplaintTypeRes : ProtoMessage<ComplaintTypeRes>
+{
+    public static pb::MessageParser<ComplaintTypeRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return ComplainttypeV1DtosReflection.Descriptor.MessageTypes[3]; } }
+    public string Id { get; set; } = "";
+    public string Code { get; set; } = "";
+    public string Description { get; set; } = "";
+    public bool IsEnabled { get; set; }
+    public bool RequiresSO { get; set; }
+    public bool RequiresDN { get; set; }
+    public bool RequiresDefectPercent { get; set; }
+    public bool RequiresItem { get; set; }
+    public bool RequiresQuantityOnEveryLine { get; set; }
+    public string SourceModule { get; set; }
+    public string SourceEntity { get; set; }
+}
+public sealed partial class ComplaintTypeResMessage : ProtoMessage<ComplaintTypeResMessage>
+{
+    public static pb::MessageParser<ComplaintTypeResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return ComplainttypeV1DtosReflection.Descriptor.MessageTypes[4]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public ComplaintTypeRes? Data { get; set; }
+}
+public sealed partial class ComplaintTypeListResMessage : ProtoMessage<ComplaintTypeListResMessage>
+{
+    public static pb::MessageParser<ComplaintTypeListResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return ComplainttypeV1DtosReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public ComplaintTypeListRes? Data { get; set; }
+}
+public sealed partial class ComplaintTypePageRes : ProtoMessage<ComplaintTypePageRes>
+{
+    public static pb::MessageParser<ComplaintTypePageRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return ComplainttypeV1DtosReflection.Descriptor.MessageTypes[6]; } }
+    public pbc::RepeatedField<ComplaintTypeRes> Items { get; } = new pbc::RepeatedField<ComplaintTypeRes>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class ComplaintTypePageResMessage : ProtoMessage<ComplaintTypePageResMessage>
+{
+    public static pb::MessageParser<ComplaintTypePageResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return ComplainttypeV1DtosReflection.Descriptor.MessageTypes[7]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public ComplaintTypePageRes? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

@@ -160,6 +160,131 @@ namespace App.Grpc.Protobuf.Sales.v1.DTO {
     #endregion
 
   }
+#region Messages
+public sealed partial class SalesReportRequest : ProtoMessage<SalesReportRequest>
+{
+    public static pb::MessageParser<SalesReportRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesReportV1DtoReflection.Descriptor.MessageTypes[0]; } }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? StartTime { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? EndTime { get; set; }
+    public string CustomerId { get; set; }
+    public string ItemId { get; set; }
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto? CommonReq { get; set; }
+}
+public sealed partial class SalesReportRelatedDetailsRequest : ProtoMessage<SalesReportRelatedDetailsRequest>
+{
+    public static pb::MessageParser<SalesReportRelatedDetailsRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesReportV1DtoReflection.Descriptor.MessageTypes[1]; } }
+    public pbc::RepeatedField<SalesReportRelatedDetailsRequestDto> Request { get; } = new pbc::RepeatedField<SalesReportRelatedDetailsRequestDto>();
+    public SalesReportRequest? OriginalRequest { get; set; }
+    public bool? DependonOrderDate { get; set; }
+    public bool? DependonInventoryDate { get; set; }
+    public bool? DependonInvoiceDate { get; set; }
+}
+public sealed partial class SalesReportResponse : ProtoMessage<SalesReportResponse>
+{
+    public static pb::MessageParser<SalesReportResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesReportV1DtoReflection.Descriptor.MessageTypes[3]; } }
+    public string SalesOrderId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? OrderDate { get; set; }
+    public string ItemId { get; set; }
+    public string UnitId { get; set; }
+    public double? UnitFactor { get; set; }
+    public double? InvoicedQty { get; set; }
+    public double? InvoicedAmount { get; set; }
+    public string CurrencyId { get; set; }
+    public double? ExchangeRate { get; set; }
+    public string CustomerId { get; set; }
+    public string RepresintativeId { get; set; }
+    public double? OrderedQty { get; set; }
+    public double? DeliveredQty { get; set; }
+    public string GoodsDeliveryId { get; set; }
+    public string SalesInvoiceId { get; set; }
+    public string ProductionOrderId { get; set; }
+    public double? SellPrice { get; set; }
+    public double? UnitDirectCost { get; set; }
+    public double? DiscountAmount { get; set; }
+    public double? VatAmount { get; set; }
+    public double? ContributionMarginAmountLocalCurrency { get; set; }
+    public double? ContributionMarginPercent { get; set; }
+    public string Country { get; set; }
+    public string City { get; set; }
+    public string Segment { get; set; }
+    public string CorrelationalId { get; set; }
+    public string OrderItemId { get; set; }
+    public string CustomerPO { get; set; }
+    public string DeliverItemId { get; set; }
+    public string LineCorrelationalId { get; set; }
+    public int? InvoiceMonth { get; set; }
+    public string PositionNo { get; set; }
+    public string TransactionType { get; set; }
+    public string ItemGroupId { get; set; }
+    public string ItemProductTypeId { get; set; }
+    public string ItemProductClassId { get; set; }
+    public string ItemProductSelectionId { get; set; }
+    public string ItemProductCommidityId { get; set; }
+    public string UoM { get; set; }
+    public double? SellPriceLoc { get; set; }
+    public double? InvoicedAmountLoc { get; set; }
+    public double? DirectCostLoc { get; set; }
+    public double? DeliveredQtyMc { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SalesInvoiceDate { get; set; }
+    public string SalesOrderNo { get; set; }
+    public string SalesInvoiceNo { get; set; }
+    public string GoodsDeliveryNo { get; set; }
+    public string OrderState { get; set; }
+    public double? OrderItemAmount { get; set; }
+    public double? OperationCost { get; set; }
+    public double? MaterialCost { get; set; }
+    public string ItemManufacturerId { get; set; }
+    public string InvoiceType { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? DeliveryDate { get; set; }
+    public string Notes { get; set; }
+    public string ExchangeOp { get; set; }
+    public pbc::MapField<string, string> OtherFields { get; } = new pbc::MapField<string, string>();
+}
+public sealed partial class SalesReportResDtoMessage : ProtoMessage<SalesReportResDtoMessage>
+{
+    public static pb::MessageParser<SalesReportResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesReportV1DtoReflection.Descriptor.MessageTypes[4]; } }
+    public int Status { get; set; }
+    public SalesReportResponse? Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+}
+public sealed partial class SalesReportPageResDto : ProtoMessage<SalesReportPageResDto>
+{
+    public static pb::MessageParser<SalesReportPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesReportV1DtoReflection.Descriptor.MessageTypes[5]; } }
+    public pbc::RepeatedField<SalesReportResponse> Items { get; } = new pbc::RepeatedField<SalesReportResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class SalesReportPageResDtoMessage : ProtoMessage<SalesReportPageResDtoMessage>
+{
+    public static pb::MessageParser<SalesReportPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesReportV1DtoReflection.Descriptor.MessageTypes[6]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesReportPageResDto? Data { get; set; }
+}
+public sealed partial class SalesReportListResDto : ProtoMessage<SalesReportListResDto>
+{
+    public static pb::MessageParser<SalesReportListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesReportV1DtoReflection.Descriptor.MessageTypes[7]; } }
+    public pbc::RepeatedField<SalesReportResponse> Items { get; } = new pbc::RepeatedField<SalesReportResponse>();
+}
+public sealed partial class SalesReportListResDtoMessage : ProtoMessage<SalesReportListResDtoMessage>
+{
+    public static pb::MessageParser<SalesReportListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesReportV1DtoReflection.Descriptor.MessageTypes[8]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesReportListResDto? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

@@ -104,6 +104,67 @@ namespace App.Grpc.Protobuf.EvsaRia.v1.DTO {
 
     #endregion
   }
+#region Messages
+public sealed partial class AddComplaintCommunicationReqDto : ProtoMessage<AddComplaintCommunicationReqDto>
+{
+    public static pb::MessageParser<AddComplaintCommunicationReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return ComplaintcommunicationV1DtosReflection.Descriptor.MessageTypes[0]; } }
+    public string ComplaintId { get; set; } = "";
+    public CommunicationTypesEnum CommunicationType { get; set; }
+    public string Content { get; set; }
+    public bool? IsInternal { get; set; }
+    public string CreatedSource { get; set; } = "";
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+}
+public sealed partial class UpdateComplaintCommunicationReqDto : ProtoMessage<UpdateComplaintCommunicationReqDto>
+{
+    public static pb::MessageParser<UpdateComplaintCommunicationReqDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return ComplaintcommunicationV1DtosReflection.Descriptor.MessageTypes[1]; } }
+    public string Id { get; set; } = "";
+    public string ComplaintId { get; set; }
+    public CommunicationTypesEnum CommunicationType { get; set; }
+    public string Content { get; set; }
+    public bool? IsInternal { get; set; }
+    public ComplaintStatusEnum StatusFrom { get; set; }
+    public ComplaintStatusEnum StatusTo { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+}
+public sealed partial class ComplaintCommunicationResMessage : ProtoMessage<ComplaintCommunicationResMessage>
+{
+    public static pb::MessageParser<ComplaintCommunicationResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return ComplaintcommunicationV1DtosReflection.Descriptor.MessageTypes[4]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public ComplaintCommunicationRes? Data { get; set; }
+}
+public sealed partial class ComplaintCommunicationListResMessage : ProtoMessage<ComplaintCommunicationListResMessage>
+{
+    public static pb::MessageParser<ComplaintCommunicationListResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return ComplaintcommunicationV1DtosReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public ComplaintCommunicationListRes? Data { get; set; }
+}
+public sealed partial class ComplaintCommunicationPageRes : ProtoMessage<ComplaintCommunicationPageRes>
+{
+    public static pb::MessageParser<ComplaintCommunicationPageRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return ComplaintcommunicationV1DtosReflection.Descriptor.MessageTypes[6]; } }
+    public pbc::RepeatedField<ComplaintCommunicationRes> Items { get; } = new pbc::RepeatedField<ComplaintCommunicationRes>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class ComplaintCommunicationPageResMessage : ProtoMessage<ComplaintCommunicationPageResMessage>
+{
+    public static pb::MessageParser<ComplaintCommunicationPageResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return ComplaintcommunicationV1DtosReflection.Descriptor.MessageTypes[7]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public ComplaintCommunicationPageRes? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

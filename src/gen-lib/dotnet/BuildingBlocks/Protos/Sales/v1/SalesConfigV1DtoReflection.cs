@@ -154,6 +154,199 @@ namespace App.Grpc.Protobuf.Sales.v1.DTO {
     #endregion
 
   }
+#region Messages
+public sealed partial class CreateDocumentPrintRequest : ProtoMessage<CreateDocumentPrintRequest>
+{
+    public static pb::MessageParser<CreateDocumentPrintRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[0]; } }
+    public string DocCode { get; set; } = "";
+    public string RecordId { get; set; } = "";
+    public int? PrintsCount { get; set; }
+    public string Notes { get; set; }
+}
+public sealed partial class DocumentPrintResponse : ProtoMessage<DocumentPrintResponse>
+{
+    public static pb::MessageParser<DocumentPrintResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[1]; } }
+    public string Id { get; set; } = "";
+    public int DocumentId { get; set; }
+    public string DocCode { get; set; } = "";
+    public string RecordId { get; set; } = "";
+    public int? PrintsCount { get; set; }
+    public string Notes { get; set; }
+}
+public sealed partial class DocumentPrintResDtoMessage : ProtoMessage<DocumentPrintResDtoMessage>
+{
+    public static pb::MessageParser<DocumentPrintResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[2]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DocumentPrintResponse? Data { get; set; }
+}
+public sealed partial class DocumentPrintPageResDto : ProtoMessage<DocumentPrintPageResDto>
+{
+    public static pb::MessageParser<DocumentPrintPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[3]; } }
+    public pbc::RepeatedField<DocumentPrintResponse> Items { get; } = new pbc::RepeatedField<DocumentPrintResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class DocumentPrintPageResDtoMessage : ProtoMessage<DocumentPrintPageResDtoMessage>
+{
+    public static pb::MessageParser<DocumentPrintPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[4]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DocumentPrintPageResDto? Data { get; set; }
+}
+public sealed partial class DocumentPrintListResDto : ProtoMessage<DocumentPrintListResDto>
+{
+    public static pb::MessageParser<DocumentPrintListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[5]; } }
+    public pbc::RepeatedField<DocumentPrintResponse> Items { get; } = new pbc::RepeatedField<DocumentPrintResponse>();
+}
+public sealed partial class DocumentPrintListResDtoMessage : ProtoMessage<DocumentPrintListResDtoMessage>
+{
+    public static pb::MessageParser<DocumentPrintListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[6]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DocumentPrintListResDto? Data { get; set; }
+}
+public sealed partial class CreateDocumentCommentRequest : ProtoMessage<CreateDocumentCommentRequest>
+{
+    public static pb::MessageParser<CreateDocumentCommentRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[7]; } }
+    public string DocCode { get; set; } = "";
+    public string RecordId { get; set; } = "";
+    public string Comment { get; set; } = "";
+    public string Notes { get; set; }
+}
+public sealed partial class DocumentCommentResponse : ProtoMessage<DocumentCommentResponse>
+{
+    public static pb::MessageParser<DocumentCommentResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[8]; } }
+    public string Id { get; set; } = "";
+    public int DocumentId { get; set; }
+    public string DocCode { get; set; } = "";
+    public string RecordId { get; set; } = "";
+    public string Comment { get; set; } = "";
+    public string Notes { get; set; }
+    public string CreatedBy { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? CreatedAt { get; set; }
+}
+public sealed partial class DocumentCommentResDtoMessage : ProtoMessage<DocumentCommentResDtoMessage>
+{
+    public static pb::MessageParser<DocumentCommentResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[9]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DocumentCommentResponse? Data { get; set; }
+}
+public sealed partial class DocumentCommentPageResDto : ProtoMessage<DocumentCommentPageResDto>
+{
+    public static pb::MessageParser<DocumentCommentPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[10]; } }
+    public pbc::RepeatedField<DocumentCommentResponse> Items { get; } = new pbc::RepeatedField<DocumentCommentResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class DocumentCommentPageResDtoMessage : ProtoMessage<DocumentCommentPageResDtoMessage>
+{
+    public static pb::MessageParser<DocumentCommentPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[11]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DocumentCommentPageResDto? Data { get; set; }
+}
+public sealed partial class DocumentCommentListResDto : ProtoMessage<DocumentCommentListResDto>
+{
+    public static pb::MessageParser<DocumentCommentListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[12]; } }
+    public pbc::RepeatedField<DocumentCommentResponse> Items { get; } = new pbc::RepeatedField<DocumentCommentResponse>();
+}
+public sealed partial class DocumentCommentListResDtoMessage : ProtoMessage<DocumentCommentListResDtoMessage>
+{
+    public static pb::MessageParser<DocumentCommentListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[13]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DocumentCommentListResDto? Data { get; set; }
+}
+public sealed partial class CreateDocumentFileRequest : ProtoMessage<CreateDocumentFileRequest>
+{
+    public static pb::MessageParser<CreateDocumentFileRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[14]; } }
+    public string DocCode { get; set; } = "";
+    public string RecordId { get; set; } = "";
+    public string FileName { get; set; } = "";
+    public string FileUrl { get; set; } = "";
+    public string FileType { get; set; }
+    public long? FileSizeKB { get; set; }
+    public string Notes { get; set; }
+    public string MD5 { get; set; }
+}
+public sealed partial class DocumentFileResponse : ProtoMessage<DocumentFileResponse>
+{
+    public static pb::MessageParser<DocumentFileResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[15]; } }
+    public string Id { get; set; } = "";
+    public string DocCode { get; set; } = "";
+    public int DocumentId { get; set; }
+    public string RecordId { get; set; } = "";
+    public string FileName { get; set; } = "";
+    public string FileUrl { get; set; } = "";
+    public string FileType { get; set; }
+    public long? FileSizeKB { get; set; }
+    public string Notes { get; set; }
+    public string MD5 { get; set; }
+}
+public sealed partial class DocumentFileResDtoMessage : ProtoMessage<DocumentFileResDtoMessage>
+{
+    public static pb::MessageParser<DocumentFileResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[16]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DocumentFileResponse? Data { get; set; }
+}
+public sealed partial class DocumentFilePageResDto : ProtoMessage<DocumentFilePageResDto>
+{
+    public static pb::MessageParser<DocumentFilePageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[17]; } }
+    public pbc::RepeatedField<DocumentFileResponse> Items { get; } = new pbc::RepeatedField<DocumentFileResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class DocumentFilePageResDtoMessage : ProtoMessage<DocumentFilePageResDtoMessage>
+{
+    public static pb::MessageParser<DocumentFilePageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[18]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DocumentFilePageResDto? Data { get; set; }
+}
+public sealed partial class DocumentFileListResDto : ProtoMessage<DocumentFileListResDto>
+{
+    public static pb::MessageParser<DocumentFileListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[19]; } }
+    public pbc::RepeatedField<DocumentFileResponse> Items { get; } = new pbc::RepeatedField<DocumentFileResponse>();
+}
+public sealed partial class DocumentFileListResDtoMessage : ProtoMessage<DocumentFileListResDtoMessage>
+{
+    public static pb::MessageParser<DocumentFileListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesConfigV1DtoReflection.Descriptor.MessageTypes[20]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public DocumentFileListResDto? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

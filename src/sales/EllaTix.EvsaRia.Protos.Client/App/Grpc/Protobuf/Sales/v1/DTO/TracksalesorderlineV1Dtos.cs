@@ -110,61 +110,9 @@ namespace App.Grpc.Protobuf.Sales.v1.DTO
     }
 #region Messages
 /// <summary>
-///tracksalesorderline-v1-dtos add ---
-/// </summary>
-public sealed partial class AddTrackSalesOrderLineReqDto : pb::IMessage<AddTrackSalesOrderLineReqDto>
-    , pb::IBufferMessage
-{
-    public static pb::MessageParser<AddTrackSalesOrderLineReqDto> Parser { get { return parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return TracksalesorderlineV1DtosReflection.Descriptor.MessageTypes[0]; } }
-    public string TrackSalesOrderId { get; set; } = "";
-    public global::Google.Protobuf.WellKnownTypes.DoubleValue? DeliveredQty { get; set; }
-    public string SalesOrderLineId { get; set; } = "";
-    public string ItemId { get; set; } = "";
-    public global::Google.Protobuf.WellKnownTypes.StringValue? DeliveryNo { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.StringValue? DeliveryLineId { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.Int32Value? LineNo { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.StringValue? ItemDesc { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.StringValue? UnitId { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.StringValue? UnitCode { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.StringValue? ItemCode { get; set; }
-}
-/// <summary>
-///tracksalesorderline-v1-dtos update ---
-/// </summary>
-public sealed partial class UpdateTrackSalesOrderLineReqDto : pb::IMessage<UpdateTrackSalesOrderLineReqDto>
-    , pb::IBufferMessage
-{
-    public static pb::MessageParser<UpdateTrackSalesOrderLineReqDto> Parser { get { return parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return TracksalesorderlineV1DtosReflection.Descriptor.MessageTypes[1]; } }
-    public string Id { get; set; } = "";
-    public global::Google.Protobuf.WellKnownTypes.StringValue? TrackSalesOrderId { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.DoubleValue? DeliveredQty { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.StringValue? SalesOrderLineId { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.StringValue? ItemId { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.StringValue? DeliveryNo { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.StringValue? DeliveryLineId { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.Int32Value? LineNo { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.StringValue? ItemDesc { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.StringValue? UnitId { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.StringValue? UnitCode { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.StringValue? ItemCode { get; set; }
-}
-/// <summary>
-///list
-/// </summary>
-public sealed partial class TrackSalesOrderLineListRes : pb::IMessage<TrackSalesOrderLineListRes>
-    , pb::IBufferMessage
-{
-    public static pb::MessageParser<TrackSalesOrderLineListRes> Parser { get { return parser; } }
-    public static pbr::MessageDescriptor Descriptor { get { return TracksalesorderlineV1DtosReflection.Descriptor.MessageTypes[2]; } }
-    public pbc::RepeatedField<TrackSalesOrderLineRes> Items { get; } = new pbc::RepeatedField<TrackSalesOrderLineRes>();
-}
-/// <summary>
 ///TrackSalesOrderLine-Res
 /// </summary>
-public sealed partial class TrackSalesOrderLineRes : pb::IMessage<TrackSalesOrderLineRes>
-    , pb::IBufferMessage
+public sealed partial class TrackSalesOrderLineRes : ProtoMessage<TrackSalesOrderLineRes>
 {
     public static pb::MessageParser<TrackSalesOrderLineRes> Parser { get { return parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return TracksalesorderlineV1DtosReflection.Descriptor.MessageTypes[3]; } }
@@ -179,7 +127,7 @@ public sealed partial class TrackSalesOrderLineRes : pb::IMessage<TrackSalesOrde
     /// <summary>
     /// 送货数量
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.DoubleValue? DeliveredQty { get; set; }
+    public double? DeliveredQty { get; set; }
     /// <summary>
     /// 销售订单行ID
     /// </summary>
@@ -191,78 +139,74 @@ public sealed partial class TrackSalesOrderLineRes : pb::IMessage<TrackSalesOrde
     /// <summary>
     /// 送货单号
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue? DeliveryNo { get; set; }
+    public string DeliveryNo { get; set; }
     /// <summary>
     /// 送货单行ID
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue? DeliveryLineId { get; set; }
+    public string DeliveryLineId { get; set; }
     /// <summary>
     /// 由物品编码匹配得到的原厂物料编码
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue? ItemCode { get; set; }
+    public string ItemCode { get; set; }
     /// <summary>
     /// 由物品编码匹配得到的原厂物料自定义查询ID
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue? CustomerItemMappingId { get; set; }
+    public string CustomerItemMappingId { get; set; }
     /// <summary>
     /// 行号
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.Int32Value? LineNo { get; set; }
+    public int? LineNo { get; set; }
     /// <summary>
     /// 客户的物品编码
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue? ItemCustomerLookupId { get; set; }
+    public string ItemCustomerLookupId { get; set; }
     /// <summary>
     /// 物品描述
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue? ItemDesc { get; set; }
+    public string ItemDesc { get; set; }
     /// <summary>
     /// 单位ID
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue? UnitId { get; set; }
+    public string UnitId { get; set; }
     /// <summary>
     /// 单位名称
     /// </summary>
-    public global::Google.Protobuf.WellKnownTypes.StringValue? UnitCode { get; set; }
+    public string UnitCode { get; set; }
 }
-public sealed partial class TrackSalesOrderLineResMessage : pb::IMessage<TrackSalesOrderLineResMessage>
-    , pb::IBufferMessage
+public sealed partial class TrackSalesOrderLineResMessage : ProtoMessage<TrackSalesOrderLineResMessage>
 {
     public static pb::MessageParser<TrackSalesOrderLineResMessage> Parser { get { return parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return TracksalesorderlineV1DtosReflection.Descriptor.MessageTypes[4]; } }
     public int Status { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.StringValue? Title { get; set; }
+    public string Title { get; set; }
     public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
     public TrackSalesOrderLineRes? Data { get; set; }
 }
-public sealed partial class TrackSalesOrderLineListResMessage : pb::IMessage<TrackSalesOrderLineListResMessage>
-    , pb::IBufferMessage
+public sealed partial class TrackSalesOrderLineListResMessage : ProtoMessage<TrackSalesOrderLineListResMessage>
 {
     public static pb::MessageParser<TrackSalesOrderLineListResMessage> Parser { get { return parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return TracksalesorderlineV1DtosReflection.Descriptor.MessageTypes[5]; } }
     public int Status { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.StringValue? Title { get; set; }
+    public string Title { get; set; }
     public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
     public TrackSalesOrderLineListRes? Data { get; set; }
 }
 /// <summary>
 ///TrackSalesOrderLineDto page
 /// </summary>
-public sealed partial class TrackSalesOrderLinePageRes : pb::IMessage<TrackSalesOrderLinePageRes>
-    , pb::IBufferMessage
+public sealed partial class TrackSalesOrderLinePageRes : ProtoMessage<TrackSalesOrderLinePageRes>
 {
     public static pb::MessageParser<TrackSalesOrderLinePageRes> Parser { get { return parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return TracksalesorderlineV1DtosReflection.Descriptor.MessageTypes[6]; } }
     public pbc::RepeatedField<TrackSalesOrderLineRes> Items { get; } = new pbc::RepeatedField<TrackSalesOrderLineRes>();
     public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
 }
-public sealed partial class TrackSalesOrderLinePageResMessage : pb::IMessage<TrackSalesOrderLinePageResMessage>
-    , pb::IBufferMessage
+public sealed partial class TrackSalesOrderLinePageResMessage : ProtoMessage<TrackSalesOrderLinePageResMessage>
 {
     public static pb::MessageParser<TrackSalesOrderLinePageResMessage> Parser { get { return parser; } }
     public static pbr::MessageDescriptor Descriptor { get { return TracksalesorderlineV1DtosReflection.Descriptor.MessageTypes[7]; } }
     public int Status { get; set; }
-    public global::Google.Protobuf.WellKnownTypes.StringValue? Title { get; set; }
+    public string Title { get; set; }
     public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
     public TrackSalesOrderLinePageRes? Data { get; set; }
 }

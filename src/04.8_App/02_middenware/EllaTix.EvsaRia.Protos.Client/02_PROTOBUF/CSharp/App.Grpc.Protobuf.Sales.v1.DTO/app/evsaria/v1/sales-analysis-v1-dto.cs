@@ -97,6 +97,95 @@ namespace App.Grpc.Protobuf.Sales.v1.DTO {
     }
     #endregion
   }
+#region Enums
+public enum SalesOrderType
+{
+    [pbr::OriginalName("UNKNOWN")] Unknown = 0,
+    [pbr::OriginalName("SO")] So = 1,
+    [pbr::OriginalName("SQ")] Sq = 2,
+}
+#endregion
+
+#region Messages
+public sealed partial class SalesAnalysisRequest : ProtoMessage<SalesAnalysisRequest>
+{
+    public static pb::MessageParser<SalesAnalysisRequest> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesAnalysisV1DtoReflection.Descriptor.MessageTypes[0]; } }
+    public string TimePeriod { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? StartTime { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? EndTime { get; set; }
+    public pbc::RepeatedField<string> GroupBy { get; } = new pbc::RepeatedField<string>();
+    public SalesOrderType OrderCategory { get; set; }
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonGetPageReqDto? CommonReq { get; set; }
+}
+public sealed partial class SalesAnalysisResponse : ProtoMessage<SalesAnalysisResponse>
+{
+    public static pb::MessageParser<SalesAnalysisResponse> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesAnalysisV1DtoReflection.Descriptor.MessageTypes[1]; } }
+    public string CustomerId { get; set; }
+    public string RepresintativeId { get; set; }
+    public string ItemId { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? PeriodStartDate { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? PeriodEndDate { get; set; }
+    public string PeriodName { get; set; }
+    public string ItemDesc { get; set; }
+    public double? TotalItemQty { get; set; }
+    public double? TotalAmount { get; set; }
+    public int? ItemCount { get; set; }
+    public int? OrderCount { get; set; }
+    public double? TotalDiscount { get; set; }
+    public double? TotalVat { get; set; }
+    public string OrderType { get; set; }
+    public double? DeliveredQty { get; set; }
+    public string WarehouseId { get; set; }
+    public string StateId { get; set; }
+    public double? InvoicedQty { get; set; }
+    public double? ReturnedQty { get; set; }
+    public double? InvoicedAmount { get; set; }
+    public pbc::MapField<string, string> OtherFields { get; } = new pbc::MapField<string, string>();
+}
+public sealed partial class SalesAnalysisResDtoMessage : ProtoMessage<SalesAnalysisResDtoMessage>
+{
+    public static pb::MessageParser<SalesAnalysisResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesAnalysisV1DtoReflection.Descriptor.MessageTypes[2]; } }
+    public int Status { get; set; }
+    public SalesAnalysisResponse? Data { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public string Title { get; set; }
+}
+public sealed partial class SalesAnalysisPageResDto : ProtoMessage<SalesAnalysisPageResDto>
+{
+    public static pb::MessageParser<SalesAnalysisPageResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesAnalysisV1DtoReflection.Descriptor.MessageTypes[3]; } }
+    public pbc::RepeatedField<SalesAnalysisResponse> Items { get; } = new pbc::RepeatedField<SalesAnalysisResponse>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class SalesAnalysisPageResDtoMessage : ProtoMessage<SalesAnalysisPageResDtoMessage>
+{
+    public static pb::MessageParser<SalesAnalysisPageResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesAnalysisV1DtoReflection.Descriptor.MessageTypes[4]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesAnalysisPageResDto? Data { get; set; }
+}
+public sealed partial class SalesAnalysisListResDto : ProtoMessage<SalesAnalysisListResDto>
+{
+    public static pb::MessageParser<SalesAnalysisListResDto> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesAnalysisV1DtoReflection.Descriptor.MessageTypes[5]; } }
+    public pbc::RepeatedField<SalesAnalysisResponse> Items { get; } = new pbc::RepeatedField<SalesAnalysisResponse>();
+}
+public sealed partial class SalesAnalysisListResDtoMessage : ProtoMessage<SalesAnalysisListResDtoMessage>
+{
+    public static pb::MessageParser<SalesAnalysisListResDtoMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesAnalysisV1DtoReflection.Descriptor.MessageTypes[6]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesAnalysisListResDto? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

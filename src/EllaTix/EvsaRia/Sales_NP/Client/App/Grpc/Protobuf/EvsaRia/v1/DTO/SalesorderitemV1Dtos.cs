@@ -123,6 +123,109 @@ namespace App.Grpc.Protobuf.EvsaRia.v1.DTO {
     #endregion
 
   }
+#region Messages
+public sealed partial class SalesOrderItemRes : ProtoMessage<SalesOrderItemRes>
+{
+    public static pb::MessageParser<SalesOrderItemRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesorderitemV1DtosReflection.Descriptor.MessageTypes[0]; } }
+    public string Id { get; set; } = "";
+    public string OrderId { get; set; } = "";
+    public int? LineNo { get; set; }
+    public string ItemId { get; set; } = "";
+    public string UnitId { get; set; } = "";
+    public string WarehouseId { get; set; }
+    public string LocationId { get; set; }
+    public string VatCodeId { get; set; }
+    public double Qty { get; set; }
+    public float? DiscountAmount { get; set; }
+    public double UnitFactor { get; set; }
+    public double Price { get; set; }
+    public double Amount { get; set; }
+    public float? VatAmount { get; set; }
+    public float? VatPercent { get; set; }
+    public float? NetAmount { get; set; }
+    public global::Google.Protobuf.WellKnownTypes.Timestamp? SchedualDate { get; set; }
+    public int? Reference1 { get; set; }
+    public int? Reference2 { get; set; }
+    public pbc::MapField<string, string> CustomFields { get; } = new pbc::MapField<string, string>();
+    public float? ProcessedQty { get; set; }
+    public string Description { get; set; }
+    public float? DiscountPercent { get; set; }
+    public string Notes { get; set; }
+    public string ProductionOrderId { get; set; }
+    public string ProductionOrderNo { get; set; }
+    public string PortalLineId { get; set; }
+    public string PortalSourceLineId { get; set; }
+    public float? ReturnedQty { get; set; }
+    public float? InvoicedQty { get; set; }
+    public string ItemDesc { get; set; }
+    public string ItemCode { get; set; }
+    public string UnitCode { get; set; }
+    public string WarehouseCode { get; set; }
+    public string LocationCode { get; set; }
+    public string TargetWarehouseId { get; set; }
+    public string TargetWarehouseCode { get; set; }
+    public string TargetLocationId { get; set; }
+    public string TargetLocationCode { get; set; }
+    public string VatCode { get; set; }
+    public string PriceUnitId { get; set; }
+    public string PriceUnitCode { get; set; }
+    public float? PriceUnitFactor { get; set; }
+    public double NetPrice { get; set; }
+    public float? TotalAmount { get; set; }
+    public string CorrelationalId { get; set; }
+    public float? DemandQty { get; set; }
+    public string ItemGroupId { get; set; }
+    public string ItemTypeId { get; set; }
+    public string ItemGroupTypeId { get; set; }
+    public string ProductTypeId { get; set; }
+    public string ProductClassId { get; set; }
+    public string ProductLineId { get; set; }
+    public string SelectionCodeId { get; set; }
+    public double? ItemCost { get; set; }
+}
+public sealed partial class SalesOrderItemResMessage : ProtoMessage<SalesOrderItemResMessage>
+{
+    public static pb::MessageParser<SalesOrderItemResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesorderitemV1DtosReflection.Descriptor.MessageTypes[1]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesOrderItemRes? Data { get; set; }
+}
+public sealed partial class SalesOrderItemsListRes : ProtoMessage<SalesOrderItemsListRes>
+{
+    public static pb::MessageParser<SalesOrderItemsListRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesorderitemV1DtosReflection.Descriptor.MessageTypes[2]; } }
+    public pbc::RepeatedField<SalesOrderItemRes> Items { get; } = new pbc::RepeatedField<SalesOrderItemRes>();
+}
+public sealed partial class SalesOrderItemsListResMessage : ProtoMessage<SalesOrderItemsListResMessage>
+{
+    public static pb::MessageParser<SalesOrderItemsListResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesorderitemV1DtosReflection.Descriptor.MessageTypes[3]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesOrderItemsListRes? Data { get; set; }
+}
+public sealed partial class SalesOrderItemsPageRes : ProtoMessage<SalesOrderItemsPageRes>
+{
+    public static pb::MessageParser<SalesOrderItemsPageRes> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesorderitemV1DtosReflection.Descriptor.MessageTypes[4]; } }
+    public pbc::RepeatedField<SalesOrderItemRes> Items { get; } = new pbc::RepeatedField<SalesOrderItemRes>();
+    public global::App.Grpc.Protobuf.Common.v1.DTO.CommonPageInfoResDto? PageInfo { get; set; }
+}
+public sealed partial class SalesOrderItemsPageResMessage : ProtoMessage<SalesOrderItemsPageResMessage>
+{
+    public static pb::MessageParser<SalesOrderItemsPageResMessage> Parser { get { return parser; } }
+    public static pbr::MessageDescriptor Descriptor { get { return SalesorderitemV1DtosReflection.Descriptor.MessageTypes[5]; } }
+    public int Status { get; set; }
+    public string Title { get; set; }
+    public pbc::MapField<string, string> Errors { get; } = new pbc::MapField<string, string>();
+    public SalesOrderItemsPageRes? Data { get; set; }
+}
+#endregion
+
 }
 
 #endregion Designer generated code

@@ -45,6 +45,34 @@ namespace App.Grpc.Protobuf.EvsaRia.v1.DTO {
     #endregion
 
   }
+#region Enums
+public enum ComplaintStatusEnum
+{
+    [pbr::OriginalName("ComplaintStatus_Unknown")] Unspecified = 0,
+    [pbr::OriginalName("ComplaintStatus_Draft")] ComplaintStatusDraft = 1,
+    [pbr::OriginalName("ComplaintStatus_Submitted")] ComplaintStatusSubmitted = 2,
+    [pbr::OriginalName("ComplaintStatus_UnderReview")] ComplaintStatusUnderReview = 3,
+    [pbr::OriginalName("ComplaintStatus_Resolved")] ComplaintStatusResolved = 4,
+    [pbr::OriginalName("ComplaintStatus_Closed")] ComplaintStatusClosed = 5,
+    [pbr::OriginalName("ComplaintStatus_Approved")] ComplaintStatusApproved = 6,
+    [pbr::OriginalName("ComplaintStatus_Rejected")] ComplaintStatusRejected = 7,
+}
+public enum CommunicationTypesEnum
+{
+    [pbr::OriginalName("CommunicationTypes_Unknown")] Unspecified = 0,
+    [pbr::OriginalName("CommunicationTypes_Comment")] CommunicationTypesComment = 1,
+    [pbr::OriginalName("CommunicationTypes_StatusChange")] CommunicationTypesStatusChange = 2,
+}
+public enum ComplaintDecisionTypeEnum
+{
+    [pbr::OriginalName("ComplaintDecisionType_Unknown")] ComplaintDecisionTypeUnknown = 0,
+    [pbr::OriginalName("ComplaintDecisionType_Replacement")] ComplaintDecisionTypeReplacement = 1,
+    [pbr::OriginalName("ComplaintDecisionType_CreditNote")] ComplaintDecisionTypeCreditNote = 2,
+    [pbr::OriginalName("ComplaintDecisionType_MakeupDelivery")] ComplaintDecisionTypeMakeupDelivery = 3,
+    [pbr::OriginalName("ComplaintDecisionType_Concession")] ComplaintDecisionTypeConcession = 4,
+}
+#endregion
+
 }
 
 #endregion Designer generated code
