@@ -18,26 +18,16 @@ namespace App.Grpc.Protobuf
     {
         protected static readonly pb::MessageParser<T> parser = new pb::MessageParser<T>(() => new T());
         // Built on first use: the descriptor needs the parser above, so it can't be read while that is made.
-        private static ProtoField[] fields;
-        private static Dictionary<uint, ProtoField> fieldsByTag;
+        private static readonly Lazy<ProtoField[]> fields
+            = new Lazy<ProtoField[]>(() => MessageDescriptor.Fields.InFieldNumberOrder().Select(ProtoField.For).ToArray());
+        private static readonly Lazy<Dictionary<uint, ProtoField>> fieldsByTag = new Lazy<Dictionary<uint, ProtoField>>(
+            () => fields.Value.SelectMany(f => f.Tags.Distinct().Select(tag => (tag, f))).ToDictionary(p => p.tag, p => p.f));
         private pb::UnknownFieldSet unknownFields;
 
         private static pbr::MessageDescriptor MessageDescriptor
             => (pbr::MessageDescriptor)typeof(T).GetProperty("Descriptor").GetValue(null);
 
-        private static ProtoField[] Fields
-        {
-            get
-            {
-                if (fields == null)
-                {
-                    var all = MessageDescriptor.Fields.InFieldNumberOrder().Select(ProtoField.For).ToArray();
-                    fieldsByTag = all.SelectMany(f => f.Tags.Distinct().Select(tag => (tag, f))).ToDictionary(p => p.tag, p => p.f);
-                    fields = all;
-                }
-                return fields;
-            }
-        }
+        private static ProtoField[] Fields => fields.Value;
 
         pbr::MessageDescriptor pb::IMessage.Descriptor => MessageDescriptor;
 
@@ -50,7 +40,6 @@ namespace App.Grpc.Protobuf
 
         void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input)
         {
-            _ = Fields;
             uint tag;
             while ((tag = input.ReadTag()) != 0)
             {
@@ -59,7 +48,7 @@ namespace App.Grpc.Protobuf
                     // Abort on any end group tag.
                     return;
                 }
-                if (fieldsByTag.TryGetValue(tag, out var field))
+                if (fieldsByTag.Value.TryGetValue(tag, out var field))
                     field.Read(this, ref input);
                 else
                     unknownFields = pb::UnknownFieldSet.MergeFieldFrom(unknownFields, ref input);
@@ -204,6 +193,7 @@ namespace App.Grpc.Protobuf
     {
         protected readonly pb::FieldCodec<V> codec;
         private readonly EqualityComparer<V> comparer = pbc::ProtobufEqualityComparers.GetEqualityComparer<V>();
+        private readonly bool wrapper;
         private readonly V defaultValue;
         private readonly V unwrappedDefault;
 
@@ -214,7 +204,8 @@ namespace App.Grpc.Protobuf
             unwrappedDefault = underlying != null ? (V)Activator.CreateInstance(underlying)
                 : typeof(V) == typeof(string) ? (V)(object)""
                 : typeof(V) == typeof(pb::ByteString) ? (V)(object)pb::ByteString.Empty : default;
-            defaultValue = field.FieldType == pbr::FieldType.Message ? default : unwrappedDefault;
+            wrapper = field.FieldType == pbr::FieldType.Message;
+            defaultValue = wrapper ? default : unwrappedDefault;
         }
 
         protected V Get(pb::IMessage message) => (V)accessor.GetValue(message);
@@ -228,7 +219,7 @@ namespace App.Grpc.Protobuf
         public override void Read(pb::IMessage message, ref pb::ParseContext input)
         {
             V value = codec.Read(ref input);
-            if (Get(message) == null || !comparer.Equals(value, unwrappedDefault))
+            if (!wrapper || Get(message) == null || !comparer.Equals(value, unwrappedDefault))
                 Set(message, value);
         }
 

@@ -93,6 +93,7 @@ public class SalesOrderTests
         var merged = SalesOrderResDtoMessage.Parser.ParseFrom(target.ToByteArray().Concat(other.ToByteArray()).ToArray());
         Assert.Equal(new[] { "1", "2", "2" }, merged.Data.LstItems.Select(i => i.Id));
         Assert.Equal("kept", merged.Title);
+        Assert.Equal(0, SalesOrderResDtoMessage.Parser.ParseFrom(Convert.FromHexString("0805" + "0800")).Status); // the last scalar on the wire wins
     }
 
     [Fact]
